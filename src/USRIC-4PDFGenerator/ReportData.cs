@@ -27,6 +27,7 @@ namespace DraveFen.PDFGenerator
             printLevelLow = DateTime.Parse(Text(18111));
             dateTimeFormat = Text(10973);
             timeFormat = Text(10990);
+            timeZoneName = TimeZoneInfo.Local.StandardName;
 
             Thread.CurrentThread.CurrentUICulture = Constants.Culture;
             Initialize();

@@ -100,12 +100,12 @@ namespace DraveFen.PDFGenerator
             this.txtMKTValue1.Value = EmbeddedResources.ms(1439);
             this.txtMKTValue2.Value = EmbeddedResources.ms(1450);
             this.txtMKTValue3.Value = EmbeddedResources.ms(1459);
-            this.txtMKTValue4.Value = Utilities.hw(Constants.SensorScale);
+            this.txtMKTValue4.Value = Utilities.GetScaleUnit(Constants.SensorScale);
             this.txtMKTValue6.Value = EmbeddedResources.ms(1468);
             this.txtBatteryMonitor1.Value = EmbeddedResources.ms(1439);
             this.txtBatteryMonitor2.Value = EmbeddedResources.ms(1450);
             this.txtBatteryMonitor3.Value = EmbeddedResources.ms(1459);
-            this.txtBatteryMonitor4.Value = Utilities.hw(Constants.SensorScale);
+            this.txtBatteryMonitor4.Value = Utilities.GetScaleUnit(Constants.SensorScale);
             this.txtBatteryMonitor6.Value = EmbeddedResources.ms(1468);
         }
 
@@ -342,9 +342,9 @@ namespace DraveFen.PDFGenerator
 
             /////The limits of the X axis
 
-            xTemperatureScale.Minimum = Utilities.ho(data.Product.Readings[0].TimeStamp, data.Product);
+            xTemperatureScale.Minimum = Utilities.ToDeviceTime(data.Product.Readings[0].TimeStamp, data.Product);
 
-            xTemperatureScale.Maximum = Utilities.ho(data.Product.Readings[data.Product.Readings.Count - 1].TimeStamp, data.Product);
+            xTemperatureScale.Maximum = Utilities.ToDeviceTime(data.Product.Readings[data.Product.Readings.Count - 1].TimeStamp, data.Product);
 
             /////The tick mark of the Temperature scale
 
@@ -426,13 +426,13 @@ namespace DraveFen.PDFGenerator
 
             yHumidityAxis.Scale = yHumidityScale;
 
-            yHumidityAxis.Title = Utilities.hw(Constants.SensorScale);
+            yHumidityAxis.Title = Utilities.GetScaleUnit(Constants.SensorScale);
 
             HumidityCrossAxisPosition = new Telerik.Reporting.DateTimeScaleCrossAxisPosition();
 
             HumidityCrossAxisPosition.Position = Telerik.Reporting.GraphScaleCrossAxisPosition.AtValue;
 
-            HumidityCrossAxisPosition.Value = Utilities.ho(data.Product.Readings[0].TimeStamp, data.Product);
+            HumidityCrossAxisPosition.Value = Utilities.ToDeviceTime(data.Product.Readings[0].TimeStamp, data.Product);
 
             xTemperatureScale.CrossAxisPositions.Add(HumidityCrossAxisPosition);
 
@@ -627,7 +627,7 @@ namespace DraveFen.PDFGenerator
 
             temperatureLowAlert.LegendItem.Style.Visible = false;
 
-            if (data.Product.AlertControl[0].HasFlag(DraveFen.SDK.DraveFenIO.ALERT_CONTROL.ALERT_ENABLED))
+            if (data.Product.AlertControl[0].HasFlag(DraveFen.SDK.DraveFenIO.ALERT_CONTROL.Enabled))
             {
                 if (data.Product.Sensors[0].Statistics[0].Highest >= data.Product.Sensors[0].UpperAlert)
                 {
@@ -658,7 +658,7 @@ namespace DraveFen.PDFGenerator
 
             temperatureHighAlert.LegendItem.Style.Visible = false;
 
-            if (data.Product.AlertControl[1].HasFlag(DraveFen.SDK.DraveFenIO.ALERT_CONTROL.ALERT_ENABLED))
+            if (data.Product.AlertControl[1].HasFlag(DraveFen.SDK.DraveFenIO.ALERT_CONTROL.Enabled))
             {
                 if ((data.Product.Sensors[0].Statistics[0].Lowest <= data.Product.Sensors[0].LowerAlert))
                 {
@@ -797,9 +797,9 @@ namespace DraveFen.PDFGenerator
             this.ReadingColumnTextA.Value = Constants.Resources.GetString(EmbeddedResources.ms(2897));
             this.ReadingColumnTextB.Value = Constants.Resources.GetString(EmbeddedResources.ms(2928));
             this.statusHeaderText3.Value = Constants.Resources.GetString(EmbeddedResources.ms(2961));
-            this.ReadingColumnTextC.Value = Constants.Resources.GetString(EmbeddedResources.ms(2996)) + " (" + Utilities.hw(Constants.SensorScale) + ")";
+            this.ReadingColumnTextC.Value = Constants.Resources.GetString(EmbeddedResources.ms(2996)) + " (" + Utilities.GetScaleUnit(Constants.SensorScale) + ")";
             this.ReadingValueTextC.Value = Constants.Resources.GetString(EmbeddedResources.ms(3035));
-            this.ReadingValueTextD.Value = Constants.Resources.GetString(EmbeddedResources.ms(3072)) + " (" + Utilities.hw(Constants.SensorScale) + ")";
+            this.ReadingValueTextD.Value = Constants.Resources.GetString(EmbeddedResources.ms(3072)) + " (" + Utilities.GetScaleUnit(Constants.SensorScale) + ")";
             this.ReadingValueTextF.Value = Constants.Resources.GetString(EmbeddedResources.ms(3103));
         }
 

@@ -1,0 +1,24 @@
+using System.Globalization;
+using System.Resources;
+using DraveFen.SDK.DraveFenIO;
+
+namespace Core
+{
+    internal static class Constants
+    {
+        /// <summary>
+        /// The UI culture of the report.
+        /// </summary>
+        public static CultureInfo Culture = CultureInfo.GetCultureInfo("en-GB");
+
+        /// <summary>
+        /// The localized texts of the report (Resources.resx).
+        /// </summary>
+        public static readonly ResourceManager Resources = new ResourceManager("Core.Resources", typeof(Constants).Assembly);
+
+        /// <summary>
+        /// The temperature scale the application shows.
+        /// </summary>
+        public static SENSOR_SCALE SensorScale = SENSOR_SCALE.Celsius;
+    }
+}
