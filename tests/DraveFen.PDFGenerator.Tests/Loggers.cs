@@ -85,10 +85,10 @@ namespace DraveFen.PDFGenerator.Tests
         /// <summary>
         /// The full report as the generator writes it (the stand-in renderer writes text).
         /// </summary>
-        public static string Render(ProductInfo info, bool hideRepeatedEvents = false)
+        public static string Render(ProductInfo info)
         {
             string file = Path.GetTempFileName();
-            ReportGenerator.SaveFullReport(info, null, STATISTICS_TYPE.All, SENSOR_SCALE.Celsius, "Test zone", hideRepeatedEvents, file);
+            ReportGenerator.SaveFullReport(info, null, STATISTICS_TYPE.All, SENSOR_SCALE.Celsius, "Test zone", false, file);
             string text = File.ReadAllText(file);
             File.Delete(file);
             return text;
