@@ -9,7 +9,7 @@ namespace Core
         /// <summary>
         /// The UI culture of the report.
         /// </summary>
-        public static CultureInfo Culture = CultureInfo.GetCultureInfo("en-GB");
+        public static readonly CultureInfo Culture = CultureInfo.GetCultureInfo("en-GB");
 
         /// <summary>
         /// The localized texts of the report (Resources.resx).
@@ -19,6 +19,6 @@ namespace Core
         /// <summary>
         /// The temperature scale the application shows.
         /// </summary>
-        public static SENSOR_SCALE SensorScale = SENSOR_SCALE.Celsius;
+        public static readonly SENSOR_SCALE SensorScale = SENSOR_SCALE.Celsius;
     }
 }
