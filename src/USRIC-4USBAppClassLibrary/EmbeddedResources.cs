@@ -132,6 +132,7 @@ namespace Core
             { 4345, "group" },
             { 4356, "detailTableGroup" },
             { 4389, "configLabelCell" },
+            { 4420, "=Fields.ConfigLabel" },
             { 4459, "startValueCell" },
             { 4488, "=Fields.StartValue" },
             { 4525, "ColumnHeaderC" },

@@ -1424,7 +1424,7 @@ namespace DraveFen.PDFGenerator
             this.ColumnHeaderA.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(3D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.ColumnHeaderA.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             this.ColumnHeaderA.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.ColumnHeaderA.Value = "****-**-** **:**:**";
+            this.ColumnHeaderA.Value = EmbeddedResources.ms(4420);
             // 
             // ColumnHeaderB
             // 

@@ -23,6 +23,7 @@ namespace DraveFen.PDFGenerator.Tests
 
             Assert.Contains(lines, line => line.StartsWith("Name:\u00A0Cold room") && line.Contains("Battery:\u00A0Good"));
             Assert.Contains("Low alarm [image] OK", lines);
+            Assert.Contains("Start mode: |   Button | Temperature alarms   | ", lines);
             Assert.Contains("Number of readings |  | 60 | ", lines);
             Assert.Contains("02/03/26 08:45:00 | Low alert |  | ", lines);
             Assert.Contains("3 | 02/03/26 | 08:45:00 | 1.5 |  |  L", lines);
