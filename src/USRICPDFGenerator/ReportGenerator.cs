@@ -1,6 +1,10 @@
 namespace DraveFen.PDFGenerator
 {
+    using System;
+    using System.Data;
     using System.IO;
+    using System.Linq;
+    using Core;
     using DraveFen.SDK.DraveFenIO;
     using Telerik.Reporting;
     using Telerik.Reporting.Processing;
@@ -33,6 +37,7 @@ namespace DraveFen.PDFGenerator
             data.RowCount = ListRowsPerPage;
             data.SetReadingsTable();
             data.BuildSummaryLines();
+            data.SetDaySummaryTable(DaySummaryTable(info));
 
             FullReport report = new FullReport();
             report.BindDataSources(data);
@@ -45,6 +50,45 @@ namespace DraveFen.PDFGenerator
             reportSource.ReportDocument = report;
             RenderingResult result = new ReportProcessor().RenderReport("PDF", reportSource, null);
             File.WriteAllBytes(fileName, result.DocumentBytes);
+        }
+
+        /// <summary>
+        /// Builds the day summary of the temperature readings that have a value: one row per day in report time.
+        /// </summary>
+        private static DataTable DaySummaryTable(ProductInfo info)
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("DayNumber", typeof(int));
+            table.Columns.Add("Date", typeof(string));
+            table.Columns.Add("AlarmImage", typeof(byte[]));
+            table.Columns.Add("MaxReading", typeof(double));
+            table.Columns.Add("MaxImage", typeof(byte[]));
+            table.Columns.Add("TimeAbove", typeof(string));
+            table.Columns.Add("MinReading", typeof(double));
+            table.Columns.Add("MinImage", typeof(byte[]));
+            table.Columns.Add("TimeBelow", typeof(string));
+
+            SensorInfo sensor = info.Sensors[0];
+            READING_ATTRIBUTES noValue = READING_ATTRIBUTES.Under_or_OverRange | READING_ATTRIBUTES.SensorRetrospective;
+            var days = info.Readings
+                .Where(reading => reading.Reading[0] != -199 && (reading.ReadingAttributes[0] & noValue) == 0)
+                .GroupBy(reading => Utilities.ToDeviceTime(reading.TimeStamp, info).Date);
+            foreach (var day in days)
+            {
+                double highest = day.Max(reading => reading.Reading[0]);
+                double lowest = day.Min(reading => reading.Reading[0]);
+                table.Rows.Add(
+                    table.Rows.Count + 1,
+                    day.Key.ToString(EmbeddedResources.GetString(10973)),
+                    day.Any(reading => reading.ReadingAttributes[0].HasFlag(READING_ATTRIBUTES.Alarm)) ? ImageResources.FailCross : ImageResources.OkTick,
+                    highest,
+                    highest > sensor.UpperAlert ? ImageResources.FailCross : ImageResources.OkTick,
+                    Utilities.ToFriendlyDisplay(TimeSpan.FromMilliseconds(info.LogInterval * day.Count(reading => reading.Reading[0] > sensor.UpperAlert)), true),
+                    lowest,
+                    lowest < sensor.LowerAlert ? ImageResources.FailCross : ImageResources.OkTick,
+                    Utilities.ToFriendlyDisplay(TimeSpan.FromMilliseconds(info.LogInterval * day.Count(reading => reading.Reading[0] < sensor.LowerAlert)), true));
+            }
+            return table;
         }
     }
 }

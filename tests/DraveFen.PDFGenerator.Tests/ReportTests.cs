@@ -42,6 +42,22 @@ namespace DraveFen.PDFGenerator.Tests
         }
 
         [Fact]
+        public void DailySummary_HasOneRowPerDay_LeavingOutReadingsWithoutAValue()
+        {
+            ProductInfo info = Loggers.Standard(9.0, 5.0, 1.0, 99.0, 6.0);
+            info.Readings[3].ReadingAttributes[0] = READING_ATTRIBUTES.Under_or_OverRange;
+            for (int i = 2; i < 5; i++)
+            {
+                info.Readings[i].TimeStamp = info.Readings[i].TimeStamp.AddDays(1);
+            }
+
+            string[] lines = Loggers.Render(info).Split('\n');
+
+            Assert.Contains("1 | 02/03/26 | [image] | 9.0 | [image] | 15 min | 5.0 | [image] | 0 min | ", lines);
+            Assert.Contains("2 | 03/03/26 | [image] | 6.0 | [image] | 0 min | 1.0 | [image] | 15 min | ", lines);
+        }
+
+        [Fact]
         public void Graph_ShowsHumidityAndLightSeriesOnlyWhenTheLoggerHasThem()
         {
             ProductInfo info = Loggers.Standard(5.0, 6.0, 7.0);
