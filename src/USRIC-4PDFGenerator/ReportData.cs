@@ -205,7 +205,7 @@ namespace DraveFen.PDFGenerator
             DateTime downloaded = Product.Downloaded - (Product.Downloaded - Product.Downloaded.ToLocalTime());
             info = info.Replace(Text(1090), downloaded.ToString(Text(1242)));
 
-            TimeSpan offset = DateTime.UtcNow - DateTime.Now;
+            TimeSpan offset = -TimeZoneInfo.Local.GetUtcOffset(DateTime.Now);
             if (offset.TotalMinutes < 0)
             {
                 info = info.Replace(Text(14601), Text(14606) + offset.ToString(Text(12270)));
@@ -618,6 +618,8 @@ namespace DraveFen.PDFGenerator
                     (attributes.HasFlag(READING_ATTRIBUTES.ContinuousAlarm) & firsthigh);
                 if (!isEvent)
                 {
+                    firstlow = !attributes.HasFlag(READING_ATTRIBUTES.ContinuousAlert);
+                    firsthigh = !attributes.HasFlag(READING_ATTRIBUTES.ContinuousAlarm);
                     continue;
                 }
 
@@ -746,7 +748,7 @@ namespace DraveFen.PDFGenerator
             ConfigTable.Columns.Add(Text(14907), typeof(string));
 
             //logging interval is required for conversions
-            int minutesPerLog = (int)(Product.LogInterval / (60 * 1000));
+            double minutesPerLog = Product.LogInterval / (60 * 1000.0);
 
             for (int row = 0; row < 4; row++)
             {
@@ -1334,7 +1336,7 @@ namespace DraveFen.PDFGenerator
                     }
                     else
                     {
-                        reportAlarmStatsObject5.AlarmInfoData = indent + statsFinal[1].LowAlarmTriggered.ToString(eventFormat);
+                        reportAlarmStatsObject5.AlarmInfoData = indent + Utilities.ToDeviceTime(statsFinal[1].LowAlarmTriggered, Product).ToString(eventFormat);
                     }
                     resultList.Add(reportAlarmStatsObject5);
 
@@ -1485,7 +1487,7 @@ namespace DraveFen.PDFGenerator
                 reportAlarmStatsObject.AlarmInfoLabel = Localized(16130) + Text(11587);
             }
 
-            if (statsFinal[0].HighAlarmTriggered == DateTime.MinValue)
+            if (statsFinal[0].HighAlarmTriggered == DateTime.MinValue && Product.DeviceModel != DEVICE_TYPE.MiniEVE)
             {
                 reportAlarmStatsObject.AlarmInfoData = indent + Localized(16173);
             }
@@ -1561,7 +1563,7 @@ namespace DraveFen.PDFGenerator
                     }
                     else
                     {
-                        reportAlarmStatsObject5.AlarmInfoData = indent + statsFinal[1].HighAlarmTriggered.ToString(eventFormat);
+                        reportAlarmStatsObject5.AlarmInfoData = indent + Utilities.ToDeviceTime(statsFinal[1].HighAlarmTriggered, Product).ToString(eventFormat);
                     }
                     resultList.Add(reportAlarmStatsObject5);
 

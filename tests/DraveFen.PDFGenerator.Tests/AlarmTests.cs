@@ -37,6 +37,9 @@ namespace DraveFen.PDFGenerator.Tests
             config = Loggers.Data(info).GetAlarmConfig();
             Assert.Equal("Alert 1 >8.0 °C", config.Rows[0][0]);
             Assert.Equal("Alert 3 Disabled", config.Rows[2][0]);
+
+            info.LogInterval = 30000;
+            Assert.Equal("  30 s", Loggers.Data(info).GetAlarmConfig().Rows[1][1]);
         }
 
         [Fact]
@@ -139,6 +142,10 @@ namespace DraveFen.PDFGenerator.Tests
 
             Assert.Equal(new[] { "  1 h 30 min", "  45 min" }, Data(data.LowAlarmData()));
             Assert.Equal(new[] { "  None", "  None" }, Data(data.HighAlarmData()));
+
+            info.Sensors[0].Statistics[0].HighAlarmTriggered = DateTime.MinValue;
+            summary.UpperTriggerTime = 45;
+            Assert.Equal("  45 min", data.HighAlarmData()[0].AlarmInfoData);
         }
 
         [Fact]

@@ -77,6 +77,20 @@ namespace DraveFen.PDFGenerator.Tests
         }
 
         [Fact]
+        public void Events_ContinuousAlert_IsListedOnceForEachRun()
+        {
+            ProductInfo info = Loggers.Standard(1, 1, 5, 1);
+            info.Readings[0].ReadingAttributes[0] = READING_ATTRIBUTES.ContinuousAlert;
+            info.Readings[1].ReadingAttributes[0] = READING_ATTRIBUTES.ContinuousAlert;
+            info.Readings[3].ReadingAttributes[0] = READING_ATTRIBUTES.ContinuousAlert;
+
+            DataTable events = Loggers.Data(info).EventsData();
+
+            Assert.Equal(new[] { "02/03/26 08:00:00", "02/03/26 08:45:00" }, Column(events, 0));
+            Assert.Equal(new[] { "1st Alarm", "1st Alarm" }, Column(events, 1));
+        }
+
+        [Fact]
         public void Events_FourOrMore_SplitIntoTwoColumns()
         {
             ProductInfo info = Loggers.Standard(1, 1, 1, 1, 1);
