@@ -127,7 +127,7 @@ namespace Core
         /// <summary>
         /// Returns the minutes between the ticks of the time axis: about ten ticks over the span of the readings.
         /// </summary>
-        public static double gy(ProductInfo product)
+        public static double GetTimeAxisStep(ProductInfo product)
         {
             TimeSpan span = product.Readings[product.Readings.Count - 1].TimeStamp - product.Readings[0].TimeStamp;
             return Math.Max(1, Math.Ceiling(span.TotalMinutes / 10));
@@ -136,7 +136,7 @@ namespace Core
         /// <summary>
         /// Returns the step of the value axis of a sensor: about five steps over the range of its readings.
         /// </summary>
-        public static double gz(ProductInfo product, int sensorIndex)
+        public static double GetValueAxisStep(ProductInfo product, int sensorIndex)
         {
             Statistics statistics = product.Sensors[sensorIndex].Statistics[0];
             return Math.Max(1, Math.Ceiling((statistics.Highest - statistics.Lowest) / 5));

@@ -20,7 +20,7 @@ namespace DraveFen.PDFGenerator
         /// <summary>
         /// Applies the report culture.
         /// </summary>
-        protected void ao()
+        protected void ApplyCulture()
         {
             this.Culture = Constants.Culture;
         }

@@ -118,7 +118,7 @@ namespace DraveFen.PDFGenerator
             this.data = rData;
             TranslateReport();
             FormatTables();
-            ao();
+            ApplyCulture();
 
             //create ObjectDataSource1 set to proper object and method
             Telerik.Reporting.Table matrix1 = base.Items.Find(EmbeddedResources.ms(1481), true)[0] as Telerik.Reporting.Table;
@@ -332,7 +332,7 @@ namespace DraveFen.PDFGenerator
 
             xTemperatureScale = new Telerik.Reporting.DateTimeScale();
 
-            xTemperatureScale.MajorStep = Utilities.gy(data.Product);
+            xTemperatureScale.MajorStep = Utilities.GetTimeAxisStep(data.Product);
 
             xTemperatureScale.MajorUnit = Telerik.Reporting.DateTimeScaleUnits.Minutes;
 
@@ -352,7 +352,7 @@ namespace DraveFen.PDFGenerator
 
             if (data.Product.Sensors.Count > 1)
             {
-                yTemperatureScale.MajorStep = Utilities.gz(data.Product, 1);
+                yTemperatureScale.MajorStep = Utilities.GetValueAxisStep(data.Product, 1);
 
                 yTemperatureScale.CrossAxisPosition = Telerik.Reporting.GraphScaleCrossAxisPosition.AtMinimum;
             }
@@ -416,7 +416,7 @@ namespace DraveFen.PDFGenerator
 
             yHumidityScale = new Telerik.Reporting.NumericalScale();
 
-            yHumidityScale.MajorStep = Utilities.gz(data.Product, 0);
+            yHumidityScale.MajorStep = Utilities.GetValueAxisStep(data.Product, 0);
 
             yHumidityScale.CrossAxisPosition = Telerik.Reporting.GraphScaleCrossAxisPosition.AtMinimum;
 
