@@ -430,10 +430,5 @@ namespace Core
         {
             return strings[id];
         }
-
-        public static string ms(int id)
-        {
-            return GetString(id);
-        }
     }
 }

@@ -34,7 +34,7 @@ namespace DraveFen.PDFGenerator
         private void FormatTables()
         {
             FormattingRule rule = new FormattingRule();
-            rule.Filters.Add(new Filter("=RowNumber()%2", FilterOperator.Equal, EmbeddedResources.ms(967)));
+            rule.Filters.Add(new Filter("=RowNumber()%2", FilterOperator.Equal, EmbeddedResources.GetString(967)));
             var backgroundColor = System.Drawing.Color.FromArgb(225, 225, 225);
             rule.Style.BackgroundColor = backgroundColor;
 
@@ -74,20 +74,20 @@ namespace DraveFen.PDFGenerator
         /// </summary>
         private void TranslateReport()
         {
-            this.txtTempUnits.Value = Constants.Resources.GetString(EmbeddedResources.ms(972));
-            this.txtTempUnits2.Value = Constants.Resources.GetString(EmbeddedResources.ms(999));
-            this.ReportHeadingText.Value = Constants.Resources.GetString(EmbeddedResources.ms(1028));
-            this.DeviceInfoText.Value = Constants.Resources.GetString(EmbeddedResources.ms(1061));
-            this.TimezoneText.Value = Constants.Resources.GetString(EmbeddedResources.ms(1061)).Replace(EmbeddedResources.ms(1090), this.timezone);
-            this.TimezoneNoteText.Value = Constants.Resources.GetString(EmbeddedResources.ms(1095));
-            this.ReportNoteText.Value = Constants.Resources.GetString(EmbeddedResources.ms(1120));
-            this.SecondaryValueText.Value = Constants.Resources.GetString(EmbeddedResources.ms(1139));
-            this.SecondaryValueTextB.Value = Constants.Resources.GetString(EmbeddedResources.ms(1174));
+            this.txtTempUnits.Value = Constants.Resources.GetString(EmbeddedResources.GetString(972));
+            this.txtTempUnits2.Value = Constants.Resources.GetString(EmbeddedResources.GetString(999));
+            this.ReportHeadingText.Value = Constants.Resources.GetString(EmbeddedResources.GetString(1028));
+            this.DeviceInfoText.Value = Constants.Resources.GetString(EmbeddedResources.GetString(1061));
+            this.TimezoneText.Value = Constants.Resources.GetString(EmbeddedResources.GetString(1061)).Replace(EmbeddedResources.GetString(1090), this.timezone);
+            this.TimezoneNoteText.Value = Constants.Resources.GetString(EmbeddedResources.GetString(1095));
+            this.ReportNoteText.Value = Constants.Resources.GetString(EmbeddedResources.GetString(1120));
+            this.SecondaryValueText.Value = Constants.Resources.GetString(EmbeddedResources.GetString(1139));
+            this.SecondaryValueTextB.Value = Constants.Resources.GetString(EmbeddedResources.GetString(1174));
             this.RecorderInfoText.Value = this.data.GetRecorderInfo();
 
             this.DownloadInfoText.Value = this.data.DownloadedInfo();
-            this.FooterLeftText.Value = Constants.Resources.GetString(EmbeddedResources.ms(1211)) + DateTime.Now.ToString(EmbeddedResources.ms(1242));
-            this.FooterCenterText.Value = EmbeddedResources.ms(1277) + Constants.Resources.GetString(EmbeddedResources.ms(1286)) + EmbeddedResources.ms(1323) + Constants.Resources.GetString(EmbeddedResources.ms(1364)) + EmbeddedResources.ms(1399);
+            this.FooterLeftText.Value = Constants.Resources.GetString(EmbeddedResources.GetString(1211)) + DateTime.Now.ToString(EmbeddedResources.GetString(1242));
+            this.FooterCenterText.Value = EmbeddedResources.GetString(1277) + Constants.Resources.GetString(EmbeddedResources.GetString(1286)) + EmbeddedResources.GetString(1323) + Constants.Resources.GetString(EmbeddedResources.GetString(1364)) + EmbeddedResources.GetString(1399);
 
             this.pictureBox3.Value = CheckLogo();
 
@@ -97,16 +97,16 @@ namespace DraveFen.PDFGenerator
                 this.txtTempUnits.Style.Font.Size = new Telerik.Reporting.Drawing.Unit(11, UnitType.Point);
             }
 
-            this.txtMKTValue1.Value = EmbeddedResources.ms(1439);
-            this.txtMKTValue2.Value = EmbeddedResources.ms(1450);
-            this.txtMKTValue3.Value = EmbeddedResources.ms(1459);
+            this.txtMKTValue1.Value = EmbeddedResources.GetString(1439);
+            this.txtMKTValue2.Value = EmbeddedResources.GetString(1450);
+            this.txtMKTValue3.Value = EmbeddedResources.GetString(1459);
             this.txtMKTValue4.Value = Utilities.GetScaleUnit(Constants.SensorScale);
-            this.txtMKTValue6.Value = EmbeddedResources.ms(1468);
-            this.txtBatteryMonitor1.Value = EmbeddedResources.ms(1439);
-            this.txtBatteryMonitor2.Value = EmbeddedResources.ms(1450);
-            this.txtBatteryMonitor3.Value = EmbeddedResources.ms(1459);
+            this.txtMKTValue6.Value = EmbeddedResources.GetString(1468);
+            this.txtBatteryMonitor1.Value = EmbeddedResources.GetString(1439);
+            this.txtBatteryMonitor2.Value = EmbeddedResources.GetString(1450);
+            this.txtBatteryMonitor3.Value = EmbeddedResources.GetString(1459);
             this.txtBatteryMonitor4.Value = Utilities.GetScaleUnit(Constants.SensorScale);
-            this.txtBatteryMonitor6.Value = EmbeddedResources.ms(1468);
+            this.txtBatteryMonitor6.Value = EmbeddedResources.GetString(1468);
         }
 
         /// <summary>
@@ -121,65 +121,65 @@ namespace DraveFen.PDFGenerator
             ApplyCulture();
 
             //create ObjectDataSource1 set to proper object and method
-            Telerik.Reporting.Table matrix1 = base.Items.Find(EmbeddedResources.ms(1481), true)[0] as Telerik.Reporting.Table;
+            Telerik.Reporting.Table matrix1 = base.Items.Find(EmbeddedResources.GetString(1481), true)[0] as Telerik.Reporting.Table;
             Telerik.Reporting.ObjectDataSource obectDataSource1 = new Telerik.Reporting.ObjectDataSource();
             obectDataSource1.DataSource = this.data;
-            obectDataSource1.DataMember = EmbeddedResources.ms(1510);
+            obectDataSource1.DataMember = EmbeddedResources.GetString(1510);
             matrix1.DataSource = obectDataSource1;
 
-            Telerik.Reporting.Table matrix1a = base.Items.Find(EmbeddedResources.ms(1539), true)[0] as Telerik.Reporting.Table;
+            Telerik.Reporting.Table matrix1a = base.Items.Find(EmbeddedResources.GetString(1539), true)[0] as Telerik.Reporting.Table;
             Telerik.Reporting.ObjectDataSource obectDataSource1a = new Telerik.Reporting.ObjectDataSource();
             obectDataSource1a.DataSource = this.data;
-            obectDataSource1a.DataMember = EmbeddedResources.ms(1562);
+            obectDataSource1a.DataMember = EmbeddedResources.GetString(1562);
             matrix1a.DataSource = obectDataSource1a;
 
-            Telerik.Reporting.Table matrix2 = base.Items.Find(EmbeddedResources.ms(1593), true)[0] as Telerik.Reporting.Table;
+            Telerik.Reporting.Table matrix2 = base.Items.Find(EmbeddedResources.GetString(1593), true)[0] as Telerik.Reporting.Table;
             Telerik.Reporting.ObjectDataSource obectDataSource2 = new Telerik.Reporting.ObjectDataSource();
             obectDataSource2.DataSource = this.data;
-            obectDataSource2.DataMember = EmbeddedResources.ms(1620);
+            obectDataSource2.DataMember = EmbeddedResources.GetString(1620);
             matrix2.DataSource = obectDataSource2;
 
-            Telerik.Reporting.Table table4 = base.Items.Find(EmbeddedResources.ms(1645), true)[0] as Telerik.Reporting.Table;
+            Telerik.Reporting.Table table4 = base.Items.Find(EmbeddedResources.GetString(1645), true)[0] as Telerik.Reporting.Table;
             Telerik.Reporting.ObjectDataSource obectDataSource3 = new Telerik.Reporting.ObjectDataSource();
             obectDataSource3.DataSource = this.data;
-            obectDataSource3.DataMember = EmbeddedResources.ms(1674);
+            obectDataSource3.DataMember = EmbeddedResources.GetString(1674);
             table4.DataSource = obectDataSource3;
 
-            Telerik.Reporting.Table matrix3 = base.Items.Find(EmbeddedResources.ms(1701), true)[0] as Telerik.Reporting.Table;
+            Telerik.Reporting.Table matrix3 = base.Items.Find(EmbeddedResources.GetString(1701), true)[0] as Telerik.Reporting.Table;
             Telerik.Reporting.ObjectDataSource obectDataSource4 = new Telerik.Reporting.ObjectDataSource();
             obectDataSource4.DataSource = this.data;
-            obectDataSource4.DataMember = EmbeddedResources.ms(1746);
+            obectDataSource4.DataMember = EmbeddedResources.GetString(1746);
             matrix3.DataSource = obectDataSource4;
 
-            Telerik.Reporting.Table table6 = base.Items.Find(EmbeddedResources.ms(1769), true)[0] as Telerik.Reporting.Table;
+            Telerik.Reporting.Table table6 = base.Items.Find(EmbeddedResources.GetString(1769), true)[0] as Telerik.Reporting.Table;
             Telerik.Reporting.ObjectDataSource obectDataSource5 = new Telerik.Reporting.ObjectDataSource();
             obectDataSource5.DataSource = this.data;
-            obectDataSource5.DataMember = EmbeddedResources.ms(1792);
+            obectDataSource5.DataMember = EmbeddedResources.GetString(1792);
             table6.DataSource = obectDataSource5;
 
-            Telerik.Reporting.Table table7 = base.Items.Find(EmbeddedResources.ms(1813), true)[0] as Telerik.Reporting.Table;
+            Telerik.Reporting.Table table7 = base.Items.Find(EmbeddedResources.GetString(1813), true)[0] as Telerik.Reporting.Table;
             Telerik.Reporting.ObjectDataSource obectDataSource6 = new Telerik.Reporting.ObjectDataSource();
             obectDataSource6.DataSource = this.data;
-            obectDataSource6.DataMember = EmbeddedResources.ms(1844);
+            obectDataSource6.DataMember = EmbeddedResources.GetString(1844);
             table7.DataSource = obectDataSource6;
 
-            Telerik.Reporting.Graph graph1 = base.Items.Find(EmbeddedResources.ms(1873), true)[0] as Telerik.Reporting.Graph;
+            Telerik.Reporting.Graph graph1 = base.Items.Find(EmbeddedResources.GetString(1873), true)[0] as Telerik.Reporting.Graph;
 
             Telerik.Reporting.ObjectDataSource objectDataSource7a = new Telerik.Reporting.ObjectDataSource();
             objectDataSource7a.DataSource = this.data;
-            objectDataSource7a.DataMember = EmbeddedResources.ms(1900);
+            objectDataSource7a.DataMember = EmbeddedResources.GetString(1900);
             graph1.DataSource = objectDataSource7a;
 
-            Telerik.Reporting.Table table9 = base.Items.Find(EmbeddedResources.ms(1935), true)[0] as Telerik.Reporting.Table;
+            Telerik.Reporting.Table table9 = base.Items.Find(EmbeddedResources.GetString(1935), true)[0] as Telerik.Reporting.Table;
             Telerik.Reporting.ObjectDataSource obectDataSource8 = new Telerik.Reporting.ObjectDataSource();
             obectDataSource8.DataSource = this.data;
-            obectDataSource8.DataMember = EmbeddedResources.ms(1962);
+            obectDataSource8.DataMember = EmbeddedResources.GetString(1962);
             table9.DataSource = obectDataSource8;
 
-            Telerik.Reporting.Table table10 = base.Items.Find(EmbeddedResources.ms(1987), true)[0] as Telerik.Reporting.Table;
+            Telerik.Reporting.Table table10 = base.Items.Find(EmbeddedResources.GetString(1987), true)[0] as Telerik.Reporting.Table;
             Telerik.Reporting.ObjectDataSource obectDataSource9 = new Telerik.Reporting.ObjectDataSource();
             obectDataSource9.DataSource = this.data;
-            obectDataSource9.DataMember = EmbeddedResources.ms(2016);
+            obectDataSource9.DataMember = EmbeddedResources.GetString(2016);
             table10.DataSource = obectDataSource9;
         }
 
@@ -195,7 +195,7 @@ namespace DraveFen.PDFGenerator
             if (data != null && data.Product != null && data.Product.Readings.Count > 1)
             {
                 dataSource.DataSource = this.data;
-                dataSource.DataMember = EmbeddedResources.ms(1900);
+                dataSource.DataMember = EmbeddedResources.GetString(1900);
             }
             else
             {
@@ -290,7 +290,7 @@ namespace DraveFen.PDFGenerator
 
             TemperatureCoordinateSystem = new Telerik.Reporting.CartesianCoordinateSystem();
 
-            TemperatureCoordinateSystem.Name = EmbeddedResources.ms(2043);
+            TemperatureCoordinateSystem.Name = EmbeddedResources.GetString(2043);
 
             this.ReadingsGraph.CoordinateSystems.Add(TemperatureCoordinateSystem);
 
@@ -299,7 +299,7 @@ namespace DraveFen.PDFGenerator
 
             HumidityCoordinateSystem = new Telerik.Reporting.CartesianCoordinateSystem();
 
-            HumidityCoordinateSystem.Name = EmbeddedResources.ms(2060);
+            HumidityCoordinateSystem.Name = EmbeddedResources.GetString(2060);
 
             if (data.Product.Sensors.Count > 1)
             {
@@ -312,11 +312,11 @@ namespace DraveFen.PDFGenerator
 
             categoryGroup = new Telerik.Reporting.GraphGroup();
 
-            categoryGroup.Name = EmbeddedResources.ms(2079);
+            categoryGroup.Name = EmbeddedResources.GetString(2079);
 
-            categoryGroup.Groupings.Add(new Telerik.Reporting.Grouping(EmbeddedResources.ms(2098)));
+            categoryGroup.Groupings.Add(new Telerik.Reporting.Grouping(EmbeddedResources.GetString(2098)));
 
-            categoryGroup.Sortings.Add(new Telerik.Reporting.Sorting(EmbeddedResources.ms(2098), Telerik.Reporting.SortDirection.Asc));
+            categoryGroup.Sortings.Add(new Telerik.Reporting.Sorting(EmbeddedResources.GetString(2098), Telerik.Reporting.SortDirection.Asc));
 
             seriesGroup = new Telerik.Reporting.GraphGroup();
 
@@ -389,7 +389,7 @@ namespace DraveFen.PDFGenerator
 
             yTemperatureAxis.TitlePlacement = Telerik.Reporting.GraphAxisTitlePlacement.Center;
 
-            yTemperatureAxis.LabelFormat = EmbeddedResources.ms(2177);
+            yTemperatureAxis.LabelFormat = EmbeddedResources.GetString(2177);
 
 
 
@@ -399,7 +399,7 @@ namespace DraveFen.PDFGenerator
             {
                 xTemperatureAxis.Scale = yTemperatureScale;
 
-                xTemperatureAxis.Title = EmbeddedResources.ms(2222);
+                xTemperatureAxis.Title = EmbeddedResources.GetString(2222);
 
                 xTemperatureAxis.MajorGridLineStyle.LineStyle = Telerik.Reporting.Drawing.LineStyle.Dotted;
 
@@ -450,7 +450,7 @@ namespace DraveFen.PDFGenerator
 
             series1.Name = "Temperature";
 
-            series1.LegendItem.Value = Constants.Resources.GetString(EmbeddedResources.ms(2252));
+            series1.LegendItem.Value = Constants.Resources.GetString(EmbeddedResources.GetString(2252));
 
 
             series1.CategoryGroup = categoryGroup;
@@ -459,9 +459,9 @@ namespace DraveFen.PDFGenerator
 
             series1.CoordinateSystem = TemperatureCoordinateSystem;
 
-            series1.Y = EmbeddedResources.ms(2287);
+            series1.Y = EmbeddedResources.GetString(2287);
 
-            series1.X = EmbeddedResources.ms(2324);
+            series1.X = EmbeddedResources.GetString(2324);
 
             series1.LineStyle.LineWidth = new Telerik.Reporting.Drawing.Unit(2, UnitType.Pixel);
 
@@ -470,9 +470,9 @@ namespace DraveFen.PDFGenerator
 
             series2 = new Telerik.Reporting.LineSeries();
 
-            series2.Name = EmbeddedResources.ms(2361);
+            series2.Name = EmbeddedResources.GetString(2361);
 
-            series2.LegendItem.Value = Constants.Resources.GetString(EmbeddedResources.ms(2382));
+            series2.LegendItem.Value = Constants.Resources.GetString(EmbeddedResources.GetString(2382));
 
             series2.CategoryGroup = categoryGroup;
 
@@ -480,9 +480,9 @@ namespace DraveFen.PDFGenerator
 
             series2.CoordinateSystem = TemperatureCoordinateSystem;
 
-            series2.Y = EmbeddedResources.ms(2417);
+            series2.Y = EmbeddedResources.GetString(2417);
 
-            series2.X = EmbeddedResources.ms(2324);
+            series2.X = EmbeddedResources.GetString(2324);
 
             series2.LineStyle.LineWidth = new Telerik.Reporting.Drawing.Unit(0, UnitType.Pixel);
 
@@ -504,9 +504,9 @@ namespace DraveFen.PDFGenerator
 
             series3 = new Telerik.Reporting.LineSeries();
 
-            series3.Name = EmbeddedResources.ms(2452);
+            series3.Name = EmbeddedResources.GetString(2452);
 
-            series3.LegendItem.Value  = Constants.Resources.GetString(EmbeddedResources.ms(2469));
+            series3.LegendItem.Value  = Constants.Resources.GetString(EmbeddedResources.GetString(2469));
 
             series3.CategoryGroup = categoryGroup;
 
@@ -514,9 +514,9 @@ namespace DraveFen.PDFGenerator
 
             series3.CoordinateSystem = TemperatureCoordinateSystem;
 
-            series3.Y = EmbeddedResources.ms(2512);
+            series3.Y = EmbeddedResources.GetString(2512);
 
-            series3.X = EmbeddedResources.ms(2324);
+            series3.X = EmbeddedResources.GetString(2324);
 
             series3.LineStyle.LineWidth = new Telerik.Reporting.Drawing.Unit(0, UnitType.Pixel);
 
@@ -537,9 +537,9 @@ namespace DraveFen.PDFGenerator
 
             series4 = new Telerik.Reporting.LineSeries();
 
-            series4.Name = EmbeddedResources.ms(2543);
+            series4.Name = EmbeddedResources.GetString(2543);
 
-            series4.LegendItem.Value = Constants.Resources.GetString(EmbeddedResources.ms(2556));
+            series4.LegendItem.Value = Constants.Resources.GetString(EmbeddedResources.GetString(2556));
 
             series4.CategoryGroup = categoryGroup;
 
@@ -547,9 +547,9 @@ namespace DraveFen.PDFGenerator
 
             series4.CoordinateSystem = TemperatureCoordinateSystem;
 
-            series4.Y = EmbeddedResources.ms(2593);
+            series4.Y = EmbeddedResources.GetString(2593);
 
-            series4.X = EmbeddedResources.ms(2324);
+            series4.X = EmbeddedResources.GetString(2324);
 
             series4.LineStyle.LineWidth = new Telerik.Reporting.Drawing.Unit(0, UnitType.Pixel);
 
@@ -573,9 +573,9 @@ namespace DraveFen.PDFGenerator
             {
                 series5 = new Telerik.Reporting.LineSeries();
 
-                series5.Name = EmbeddedResources.ms(2620);
+                series5.Name = EmbeddedResources.GetString(2620);
 
-                series5.LegendItem.Value = Constants.Resources.GetString(EmbeddedResources.ms(2637));
+                series5.LegendItem.Value = Constants.Resources.GetString(EmbeddedResources.GetString(2637));
 
                 series5.CategoryGroup = categoryGroup;
 
@@ -583,9 +583,9 @@ namespace DraveFen.PDFGenerator
 
                 series5.CoordinateSystem = HumidityCoordinateSystem;
 
-                series5.Y = EmbeddedResources.ms(2672);
+                series5.Y = EmbeddedResources.GetString(2672);
 
-                series5.X = EmbeddedResources.ms(2324);
+                series5.X = EmbeddedResources.GetString(2324);
 
                 series5.LineStyle.LineWidth = new Telerik.Reporting.Drawing.Unit(2, UnitType.Pixel);
 
@@ -623,7 +623,7 @@ namespace DraveFen.PDFGenerator
 
             temperatureLowAlert.SeriesGroup = seriesGroup;
 
-            temperatureLowAlert.X = EmbeddedResources.ms(2324);
+            temperatureLowAlert.X = EmbeddedResources.GetString(2324);
 
             temperatureLowAlert.LegendItem.Style.Visible = false;
 
@@ -654,7 +654,7 @@ namespace DraveFen.PDFGenerator
 
             temperatureHighAlert.SeriesGroup = seriesGroup;
 
-            temperatureHighAlert.X = EmbeddedResources.ms(2324);
+            temperatureHighAlert.X = EmbeddedResources.GetString(2324);
 
             temperatureHighAlert.LegendItem.Style.Visible = false;
 
@@ -674,10 +674,10 @@ namespace DraveFen.PDFGenerator
                 temperatureHighAlert.LineStyle.Visible = false;
             }
 
-            temperatureLowAlert.Y = EmbeddedResources.ms(2703);
+            temperatureLowAlert.Y = EmbeddedResources.GetString(2703);
             temperatureLowAlert.CoordinateSystem = TemperatureCoordinateSystem;
 
-            temperatureHighAlert.Y = EmbeddedResources.ms(2736);
+            temperatureHighAlert.Y = EmbeddedResources.GetString(2736);
             temperatureHighAlert.CoordinateSystem = TemperatureCoordinateSystem;
 
             this.ReadingsGraph.Series.Add(temperatureLowAlert);
@@ -688,9 +688,9 @@ namespace DraveFen.PDFGenerator
             {
                 Telerik.Reporting.LineSeries lightAlert = new Telerik.Reporting.LineSeries();
 
-                lightAlert.Name = EmbeddedResources.ms(2767);
+                lightAlert.Name = EmbeddedResources.GetString(2767);
 
-                lightAlert.LegendItem.Value = EmbeddedResources.ms(2792);
+                lightAlert.LegendItem.Value = EmbeddedResources.GetString(2792);
 
                 lightAlert.CategoryGroup = categoryGroup;
 
@@ -698,9 +698,9 @@ namespace DraveFen.PDFGenerator
 
                 lightAlert.CoordinateSystem = TemperatureCoordinateSystem;
 
-                lightAlert.Y = EmbeddedResources.ms(2819);
+                lightAlert.Y = EmbeddedResources.GetString(2819);
 
-                lightAlert.X = EmbeddedResources.ms(2324);
+                lightAlert.X = EmbeddedResources.GetString(2324);
 
                 lightAlert.LineStyle.LineWidth = new Telerik.Reporting.Drawing.Unit(2, UnitType.Pixel);
 
@@ -733,7 +733,7 @@ namespace DraveFen.PDFGenerator
         internal void SetTimezone(string timezone)
         {
             this.timezone = timezone;
-            this.TimezoneText.Value = Constants.Resources.GetString(EmbeddedResources.ms(2858)).Replace(EmbeddedResources.ms(1090), this.timezone);
+            this.TimezoneText.Value = Constants.Resources.GetString(EmbeddedResources.GetString(2858)).Replace(EmbeddedResources.GetString(1090), this.timezone);
         }
 
         /// <summary>
@@ -794,13 +794,13 @@ namespace DraveFen.PDFGenerator
         {
             System.Threading.Thread.CurrentThread.CurrentUICulture = Constants.Culture;
 
-            this.ReadingColumnTextA.Value = Constants.Resources.GetString(EmbeddedResources.ms(2897));
-            this.ReadingColumnTextB.Value = Constants.Resources.GetString(EmbeddedResources.ms(2928));
-            this.statusHeaderText3.Value = Constants.Resources.GetString(EmbeddedResources.ms(2961));
-            this.ReadingColumnTextC.Value = Constants.Resources.GetString(EmbeddedResources.ms(2996)) + " (" + Utilities.GetScaleUnit(Constants.SensorScale) + ")";
-            this.ReadingValueTextC.Value = Constants.Resources.GetString(EmbeddedResources.ms(3035));
-            this.ReadingValueTextD.Value = Constants.Resources.GetString(EmbeddedResources.ms(3072)) + " (" + Utilities.GetScaleUnit(Constants.SensorScale) + ")";
-            this.ReadingValueTextF.Value = Constants.Resources.GetString(EmbeddedResources.ms(3103));
+            this.ReadingColumnTextA.Value = Constants.Resources.GetString(EmbeddedResources.GetString(2897));
+            this.ReadingColumnTextB.Value = Constants.Resources.GetString(EmbeddedResources.GetString(2928));
+            this.statusHeaderText3.Value = Constants.Resources.GetString(EmbeddedResources.GetString(2961));
+            this.ReadingColumnTextC.Value = Constants.Resources.GetString(EmbeddedResources.GetString(2996)) + " (" + Utilities.GetScaleUnit(Constants.SensorScale) + ")";
+            this.ReadingValueTextC.Value = Constants.Resources.GetString(EmbeddedResources.GetString(3035));
+            this.ReadingValueTextD.Value = Constants.Resources.GetString(EmbeddedResources.GetString(3072)) + " (" + Utilities.GetScaleUnit(Constants.SensorScale) + ")";
+            this.ReadingValueTextF.Value = Constants.Resources.GetString(EmbeddedResources.GetString(3103));
         }
 
         internal void ShowWarningText()
@@ -996,21 +996,21 @@ namespace DraveFen.PDFGenerator
             // reportHeaderSectionHeader1
             // 
             this.reportHeaderSectionHeader1.CanShrink = true;
-            this.reportHeaderSectionHeader1.Name = EmbeddedResources.ms(3140);
+            this.reportHeaderSectionHeader1.Name = EmbeddedResources.GetString(3140);
             this.reportHeaderSectionHeader1.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(3D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.reportHeaderSectionHeader1.Style.Visible = false;
             // 
             // reportHeaderSectionHeader2
             // 
             this.reportHeaderSectionHeader2.CanShrink = true;
-            this.reportHeaderSectionHeader2.Name = EmbeddedResources.ms(3167);
+            this.reportHeaderSectionHeader2.Name = EmbeddedResources.GetString(3167);
             this.reportHeaderSectionHeader2.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.reportHeaderSectionHeader2.Style.Visible = false;
             // 
             // reportHeaderSectionHeader3
             // 
             this.reportHeaderSectionHeader3.CanShrink = true;
-            this.reportHeaderSectionHeader3.Name = EmbeddedResources.ms(3194);
+            this.reportHeaderSectionHeader3.Name = EmbeddedResources.GetString(3194);
             this.reportHeaderSectionHeader3.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5.9D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.reportHeaderSectionHeader3.Style.Font.Italic = true;
             this.reportHeaderSectionHeader3.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(9D);
@@ -1020,7 +1020,7 @@ namespace DraveFen.PDFGenerator
             // reportHeaderSectionHeader4
             // 
             this.reportHeaderSectionHeader4.CanShrink = true;
-            this.reportHeaderSectionHeader4.Name = EmbeddedResources.ms(3217);
+            this.reportHeaderSectionHeader4.Name = EmbeddedResources.GetString(3217);
             this.reportHeaderSectionHeader4.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5.9D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.reportHeaderSectionHeader4.Style.Font.Italic = true;
             this.reportHeaderSectionHeader4.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(9D);
@@ -1031,42 +1031,42 @@ namespace DraveFen.PDFGenerator
             // alertTemperatureLowCountText
             // 
             this.alertTemperatureLowCountText.CanShrink = true;
-            this.alertTemperatureLowCountText.Name = EmbeddedResources.ms(3240);
+            this.alertTemperatureLowCountText.Name = EmbeddedResources.GetString(3240);
             this.alertTemperatureLowCountText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4.223D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.alertTemperatureLowCountText.Style.Visible = false;
             // 
             // alertTemperatureLowDurationText
             // 
             this.alertTemperatureLowDurationText.CanShrink = true;
-            this.alertTemperatureLowDurationText.Name = EmbeddedResources.ms(3269);
+            this.alertTemperatureLowDurationText.Name = EmbeddedResources.GetString(3269);
             this.alertTemperatureLowDurationText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5.688D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.alertTemperatureLowDurationText.Style.Visible = false;
             // 
             // alertTemperatureLowCount
             // 
             this.alertTemperatureLowCount.CanShrink = true;
-            this.alertTemperatureLowCount.Name = EmbeddedResources.ms(3300);
+            this.alertTemperatureLowCount.Name = EmbeddedResources.GetString(3300);
             this.alertTemperatureLowCount.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(3.985D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.alertTemperatureLowCount.Style.Visible = false;
             // 
             // alertTemperatureLowDuration
             // 
             this.alertTemperatureLowDuration.CanShrink = true;
-            this.alertTemperatureLowDuration.Name = EmbeddedResources.ms(3333);
+            this.alertTemperatureLowDuration.Name = EmbeddedResources.GetString(3333);
             this.alertTemperatureLowDuration.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5.741D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.alertTemperatureLowDuration.Style.Visible = false;
             // 
             // abnormalEventEnd11
             // 
             this.abnormalEventEnd11.CanShrink = true;
-            this.abnormalEventEnd11.Name = EmbeddedResources.ms(3366);
+            this.abnormalEventEnd11.Name = EmbeddedResources.GetString(3366);
             this.abnormalEventEnd11.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4.4D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.abnormalEventEnd11.Style.Visible = false;
             // 
             // abnormalEventDuration11
             // 
             this.abnormalEventDuration11.CanShrink = true;
-            this.abnormalEventDuration11.Name = EmbeddedResources.ms(3393);
+            this.abnormalEventDuration11.Name = EmbeddedResources.GetString(3393);
             this.abnormalEventDuration11.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5.5D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.abnormalEventDuration11.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.abnormalEventDuration11.Style.Visible = false;
@@ -1074,7 +1074,7 @@ namespace DraveFen.PDFGenerator
             // abnormalEventEnd111
             // 
             this.abnormalEventEnd111.CanShrink = true;
-            this.abnormalEventEnd111.Name = EmbeddedResources.ms(3420);
+            this.abnormalEventEnd111.Name = EmbeddedResources.GetString(3420);
             this.abnormalEventEnd111.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4.4D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.abnormalEventEnd111.Style.Font.Italic = true;
             this.abnormalEventEnd111.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(9D);
@@ -1084,7 +1084,7 @@ namespace DraveFen.PDFGenerator
             // textBox132
             // 
             this.textBox132.CanShrink = true;
-            this.textBox132.Name = EmbeddedResources.ms(3447);
+            this.textBox132.Name = EmbeddedResources.GetString(3447);
             this.textBox132.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5.5D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.textBox132.Style.Font.Italic = true;
             this.textBox132.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(9D);
@@ -1095,13 +1095,13 @@ namespace DraveFen.PDFGenerator
             // alertEffectiveText
             // 
             this.alertEffectiveText.CanShrink = true;
-            this.alertEffectiveText.Name = EmbeddedResources.ms(3474);
+            this.alertEffectiveText.Name = EmbeddedResources.GetString(3474);
             this.alertEffectiveText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(6.9D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.alertEffectiveText.Style.Visible = false;
             // 
             // alertIncrementText
             // 
-            this.alertIncrementText.Name = EmbeddedResources.ms(3503);
+            this.alertIncrementText.Name = EmbeddedResources.GetString(3503);
             this.alertIncrementText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.3D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.alertIncrementText.Style.Visible = false;
             this.alertIncrementText.StyleName = "";
@@ -1109,14 +1109,14 @@ namespace DraveFen.PDFGenerator
             // alertSettingText
             // 
             this.alertSettingText.CanShrink = true;
-            this.alertSettingText.Name = EmbeddedResources.ms(3520);
+            this.alertSettingText.Name = EmbeddedResources.GetString(3520);
             this.alertSettingText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(6.3D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.alertSettingText.Style.Visible = false;
             // 
             // alertDetectText
             // 
             this.alertDetectText.CanShrink = true;
-            this.alertDetectText.Name = EmbeddedResources.ms(3549);
+            this.alertDetectText.Name = EmbeddedResources.GetString(3549);
             this.alertDetectText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(6.3D), Telerik.Reporting.Drawing.Unit.Cm(0.02D));
             this.alertDetectText.Style.Font.Italic = true;
             this.alertDetectText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(9D);
@@ -1127,7 +1127,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.ReadingColumnTextA.CanShrink = false;
             this.ReadingColumnTextA.Multiline = false;
-            this.ReadingColumnTextA.Name = EmbeddedResources.ms(3578);
+            this.ReadingColumnTextA.Name = EmbeddedResources.GetString(3578);
             this.ReadingColumnTextA.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.4D), Telerik.Reporting.Drawing.Unit.Cm(0.8D));
             this.ReadingColumnTextA.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.ReadingColumnTextA.Style.BorderStyle.Top = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1141,7 +1141,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.ReadingColumnTextB.CanShrink = false;
             this.ReadingColumnTextB.Multiline = false;
-            this.ReadingColumnTextB.Name = EmbeddedResources.ms(3609);
+            this.ReadingColumnTextB.Name = EmbeddedResources.GetString(3609);
             this.ReadingColumnTextB.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(3D), Telerik.Reporting.Drawing.Unit.Cm(0.8D));
             this.ReadingColumnTextB.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.ReadingColumnTextB.Style.BorderStyle.Top = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1155,7 +1155,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.statusHeaderText3.KeepTogether = true;
             this.statusHeaderText3.Multiline = false;
-            this.statusHeaderText3.Name = EmbeddedResources.ms(3636);
+            this.statusHeaderText3.Name = EmbeddedResources.GetString(3636);
             this.statusHeaderText3.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1D), Telerik.Reporting.Drawing.Unit.Cm(0.8D));
             this.statusHeaderText3.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.statusHeaderText3.Style.BorderStyle.Top = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1170,7 +1170,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.ReadingColumnTextC.KeepTogether = true;
             this.ReadingColumnTextC.Multiline = false;
-            this.ReadingColumnTextC.Name = EmbeddedResources.ms(3659);
+            this.ReadingColumnTextC.Name = EmbeddedResources.GetString(3659);
             this.ReadingColumnTextC.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.6D), Telerik.Reporting.Drawing.Unit.Cm(0.8D));
             this.ReadingColumnTextC.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.ReadingColumnTextC.Style.BorderStyle.Top = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1183,7 +1183,7 @@ namespace DraveFen.PDFGenerator
             // 
             // statusValueText1
             // 
-            this.statusValueText1.Name = EmbeddedResources.ms(3684);
+            this.statusValueText1.Name = EmbeddedResources.GetString(3684);
             this.statusValueText1.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.3D), Telerik.Reporting.Drawing.Unit.Cm(0.8D));
             this.statusValueText1.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.statusValueText1.Style.BorderStyle.Top = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1193,7 +1193,7 @@ namespace DraveFen.PDFGenerator
             // 
             // ReadingValueTextC
             // 
-            this.ReadingValueTextC.Name = EmbeddedResources.ms(3721);
+            this.ReadingValueTextC.Name = EmbeddedResources.GetString(3721);
             this.ReadingValueTextC.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4.2D), Telerik.Reporting.Drawing.Unit.Cm(0.8D));
             this.ReadingValueTextC.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.ReadingValueTextC.Style.BorderStyle.Top = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1203,7 +1203,7 @@ namespace DraveFen.PDFGenerator
             // 
             // ReadingValueTextD
             // 
-            this.ReadingValueTextD.Name = EmbeddedResources.ms(3750);
+            this.ReadingValueTextD.Name = EmbeddedResources.GetString(3750);
             this.ReadingValueTextD.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.6D), Telerik.Reporting.Drawing.Unit.Cm(0.8D));
             this.ReadingValueTextD.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.ReadingValueTextD.Style.BorderStyle.Top = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1213,7 +1213,7 @@ namespace DraveFen.PDFGenerator
             // 
             // statusValueText4
             // 
-            this.statusValueText4.Name = EmbeddedResources.ms(3775);
+            this.statusValueText4.Name = EmbeddedResources.GetString(3775);
             this.statusValueText4.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.3D), Telerik.Reporting.Drawing.Unit.Cm(0.8D));
             this.statusValueText4.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.statusValueText4.Style.BorderStyle.Top = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1223,7 +1223,7 @@ namespace DraveFen.PDFGenerator
             // 
             // ReadingValueTextF
             // 
-            this.ReadingValueTextF.Name = EmbeddedResources.ms(3792);
+            this.ReadingValueTextF.Name = EmbeddedResources.GetString(3792);
             this.ReadingValueTextF.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4.2D), Telerik.Reporting.Drawing.Unit.Cm(0.8D));
             this.ReadingValueTextF.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.ReadingValueTextF.Style.BorderStyle.Top = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1233,7 +1233,7 @@ namespace DraveFen.PDFGenerator
             // 
             // statusValueText6
             // 
-            this.statusValueText6.Name = EmbeddedResources.ms(3821);
+            this.statusValueText6.Name = EmbeddedResources.GetString(3821);
             this.statusValueText6.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.2D), Telerik.Reporting.Drawing.Unit.Cm(0.8D));
             this.statusValueText6.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.statusValueText6.Style.BorderStyle.Top = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1243,7 +1243,7 @@ namespace DraveFen.PDFGenerator
             // 
             // txtMKTValue1
             // 
-            this.txtMKTValue1.Name = EmbeddedResources.ms(3838);
+            this.txtMKTValue1.Name = EmbeddedResources.GetString(3838);
             this.txtMKTValue1.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1D), Telerik.Reporting.Drawing.Unit.Cm(0.609D));
             this.txtMKTValue1.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.txtMKTValue1.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
@@ -1251,7 +1251,7 @@ namespace DraveFen.PDFGenerator
             // 
             // txtMKTValue2
             // 
-            this.txtMKTValue2.Name = EmbeddedResources.ms(3867);
+            this.txtMKTValue2.Name = EmbeddedResources.GetString(3867);
             this.txtMKTValue2.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.4D), Telerik.Reporting.Drawing.Unit.Cm(0.609D));
             this.txtMKTValue2.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.txtMKTValue2.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
@@ -1259,7 +1259,7 @@ namespace DraveFen.PDFGenerator
             // 
             // txtMKTValue3
             // 
-            this.txtMKTValue3.Name = EmbeddedResources.ms(3894);
+            this.txtMKTValue3.Name = EmbeddedResources.GetString(3894);
             this.txtMKTValue3.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.014D), Telerik.Reporting.Drawing.Unit.Cm(0.609D));
             this.txtMKTValue3.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.txtMKTValue3.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
@@ -1267,7 +1267,7 @@ namespace DraveFen.PDFGenerator
             // 
             // txtMKTValue4
             // 
-            this.txtMKTValue4.Name = EmbeddedResources.ms(3921);
+            this.txtMKTValue4.Name = EmbeddedResources.GetString(3921);
             this.txtMKTValue4.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.366D), Telerik.Reporting.Drawing.Unit.Cm(0.609D));
             this.txtMKTValue4.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.txtMKTValue4.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
@@ -1276,14 +1276,14 @@ namespace DraveFen.PDFGenerator
             // 
             // txtMKTValue5
             // 
-            this.txtMKTValue5.Name = EmbeddedResources.ms(3948);
+            this.txtMKTValue5.Name = EmbeddedResources.GetString(3948);
             this.txtMKTValue5.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.265D), Telerik.Reporting.Drawing.Unit.Cm(0.609D));
             this.txtMKTValue5.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.txtMKTValue5.StyleName = "";
             // 
             // txtMKTValue6
             // 
-            this.txtMKTValue6.Name = EmbeddedResources.ms(3957);
+            this.txtMKTValue6.Name = EmbeddedResources.GetString(3957);
             this.txtMKTValue6.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.577D), Telerik.Reporting.Drawing.Unit.Cm(0.609D));
             this.txtMKTValue6.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.txtMKTValue6.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
@@ -1292,7 +1292,7 @@ namespace DraveFen.PDFGenerator
             // 
             // txtBatteryMonitor1
             // 
-            this.txtBatteryMonitor1.Name = EmbeddedResources.ms(3988);
+            this.txtBatteryMonitor1.Name = EmbeddedResources.GetString(3988);
             this.txtBatteryMonitor1.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1D), Telerik.Reporting.Drawing.Unit.Cm(0.609D));
             this.txtBatteryMonitor1.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.txtBatteryMonitor1.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
@@ -1300,7 +1300,7 @@ namespace DraveFen.PDFGenerator
             // 
             // txtBatteryMonitor2
             // 
-            this.txtBatteryMonitor2.Name = EmbeddedResources.ms(4019);
+            this.txtBatteryMonitor2.Name = EmbeddedResources.GetString(4019);
             this.txtBatteryMonitor2.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.439D), Telerik.Reporting.Drawing.Unit.Cm(0.609D));
             this.txtBatteryMonitor2.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.txtBatteryMonitor2.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
@@ -1308,7 +1308,7 @@ namespace DraveFen.PDFGenerator
             // 
             // txtBatteryMonitor3
             // 
-            this.txtBatteryMonitor3.Name = EmbeddedResources.ms(4048);
+            this.txtBatteryMonitor3.Name = EmbeddedResources.GetString(4048);
             this.txtBatteryMonitor3.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.014D), Telerik.Reporting.Drawing.Unit.Cm(0.609D));
             this.txtBatteryMonitor3.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.txtBatteryMonitor3.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
@@ -1316,7 +1316,7 @@ namespace DraveFen.PDFGenerator
             // 
             // txtBatteryMonitor4
             // 
-            this.txtBatteryMonitor4.Name = EmbeddedResources.ms(4077);
+            this.txtBatteryMonitor4.Name = EmbeddedResources.GetString(4077);
             this.txtBatteryMonitor4.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.366D), Telerik.Reporting.Drawing.Unit.Cm(0.609D));
             this.txtBatteryMonitor4.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.txtBatteryMonitor4.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
@@ -1325,7 +1325,7 @@ namespace DraveFen.PDFGenerator
             // 
             // txtBatteryMonitor5
             // 
-            this.txtBatteryMonitor5.Name = EmbeddedResources.ms(4106);
+            this.txtBatteryMonitor5.Name = EmbeddedResources.GetString(4106);
             this.txtBatteryMonitor5.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.2D), Telerik.Reporting.Drawing.Unit.Cm(0.609D));
             this.txtBatteryMonitor5.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.txtBatteryMonitor5.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -1333,7 +1333,7 @@ namespace DraveFen.PDFGenerator
             // 
             // txtBatteryMonitor6
             // 
-            this.txtBatteryMonitor6.Name = EmbeddedResources.ms(4117);
+            this.txtBatteryMonitor6.Name = EmbeddedResources.GetString(4117);
             this.txtBatteryMonitor6.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.577D), Telerik.Reporting.Drawing.Unit.Cm(0.609D));
             this.txtBatteryMonitor6.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.txtBatteryMonitor6.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
@@ -1343,20 +1343,20 @@ namespace DraveFen.PDFGenerator
             // ReadingGroupFooter
             // 
             this.ReadingGroupFooter.Height = Telerik.Reporting.Drawing.Unit.Cm(0.132D);
-            this.ReadingGroupFooter.Name = EmbeddedResources.ms(4150);
+            this.ReadingGroupFooter.Name = EmbeddedResources.GetString(4150);
             this.ReadingGroupFooter.Style.Visible = true;
             // 
             // ReadingGroupHeader
             // 
             this.ReadingGroupHeader.Height = Telerik.Reporting.Drawing.Unit.Cm(0.132D);
-            this.ReadingGroupHeader.Name = EmbeddedResources.ms(4185);
+            this.ReadingGroupHeader.Name = EmbeddedResources.GetString(4185);
             this.ReadingGroupHeader.PrintOnEveryPage = true;
             this.ReadingGroupHeader.Style.Visible = true;
             // 
             // groupFooterSection5
             // 
             this.groupFooterSection5.Height = Telerik.Reporting.Drawing.Unit.Cm(0.132D);
-            this.groupFooterSection5.Name = EmbeddedResources.ms(4210);
+            this.groupFooterSection5.Name = EmbeddedResources.GetString(4210);
             this.groupFooterSection5.PageBreak = Telerik.Reporting.PageBreak.BeforeAndAfter;
             // 
             // groupHeaderSection7
@@ -1371,7 +1371,7 @@ namespace DraveFen.PDFGenerator
             this.TertiaryTable,
             this.ChartCaptionText,
             this.ReadingsGraph});
-            this.groupHeaderSection7.Name = EmbeddedResources.ms(4241);
+            this.groupHeaderSection7.Name = EmbeddedResources.GetString(4241);
             // 
             // HeaderTable
             // 
@@ -1391,7 +1391,7 @@ namespace DraveFen.PDFGenerator
             tableGroup2.ReportItem = this.reportHeaderSectionHeader2;
             tableGroup3.Name = "tableGroup2";
             tableGroup3.ReportItem = this.reportHeaderSectionHeader3;
-            tableGroup4.Name = EmbeddedResources.ms(4345);
+            tableGroup4.Name = EmbeddedResources.GetString(4345);
             tableGroup4.ReportItem = this.reportHeaderSectionHeader4;
             this.HeaderTable.ColumnGroups.Add(tableGroup1);
             this.HeaderTable.ColumnGroups.Add(tableGroup2);
@@ -1407,9 +1407,9 @@ namespace DraveFen.PDFGenerator
             this.reportHeaderSectionHeader3,
             this.reportHeaderSectionHeader4});
             this.HeaderTable.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0.053D), Telerik.Reporting.Drawing.Unit.Cm(0.55D));
-            this.HeaderTable.Name = EmbeddedResources.ms(1539);
+            this.HeaderTable.Name = EmbeddedResources.GetString(1539);
             tableGroup5.Groupings.Add(new Telerik.Reporting.Grouping(null));
-            tableGroup5.Name = EmbeddedResources.ms(4356);
+            tableGroup5.Name = EmbeddedResources.GetString(4356);
             this.HeaderTable.RowGroups.Add(tableGroup5);
             this.HeaderTable.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(19.8D), Telerik.Reporting.Drawing.Unit.Cm(0.52D));
             this.HeaderTable.Style.BorderStyle.Default = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1420,41 +1420,41 @@ namespace DraveFen.PDFGenerator
             // 
             // ColumnHeaderA
             // 
-            this.ColumnHeaderA.Name = EmbeddedResources.ms(4389);
+            this.ColumnHeaderA.Name = EmbeddedResources.GetString(4389);
             this.ColumnHeaderA.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(3D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.ColumnHeaderA.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             this.ColumnHeaderA.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.ColumnHeaderA.Value = EmbeddedResources.ms(4420);
+            this.ColumnHeaderA.Value = EmbeddedResources.GetString(4420);
             // 
             // ColumnHeaderB
             // 
-            this.ColumnHeaderB.Name = EmbeddedResources.ms(4459);
+            this.ColumnHeaderB.Name = EmbeddedResources.GetString(4459);
             this.ColumnHeaderB.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.ColumnHeaderB.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.ColumnHeaderB.Value = EmbeddedResources.ms(4488);
+            this.ColumnHeaderB.Value = EmbeddedResources.GetString(4488);
             // 
             // ColumnHeaderC
             // 
-            this.ColumnHeaderC.Name = EmbeddedResources.ms(4525);
+            this.ColumnHeaderC.Name = EmbeddedResources.GetString(4525);
             this.ColumnHeaderC.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5.9D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.ColumnHeaderC.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             this.ColumnHeaderC.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.ColumnHeaderC.Value = EmbeddedResources.ms(4552);
+            this.ColumnHeaderC.Value = EmbeddedResources.GetString(4552);
             // 
             // ColumnHeaderD
             // 
-            this.ColumnHeaderD.Name = EmbeddedResources.ms(4587);
+            this.ColumnHeaderD.Name = EmbeddedResources.GetString(4587);
             this.ColumnHeaderD.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5.9D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.ColumnHeaderD.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             this.ColumnHeaderD.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.ColumnHeaderD.StyleName = "";
-            this.ColumnHeaderD.Value = EmbeddedResources.ms(4612);
+            this.ColumnHeaderD.Value = EmbeddedResources.GetString(4612);
             // 
             // ReportHeadingText
             // 
             this.ReportHeadingText.Anchoring = Telerik.Reporting.AnchoringStyles.Left;
             this.ReportHeadingText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0.053D), Telerik.Reporting.Drawing.Unit.Cm(0D));
-            this.ReportHeadingText.Name = EmbeddedResources.ms(4645);
+            this.ReportHeadingText.Name = EmbeddedResources.GetString(4645);
             this.ReportHeadingText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(18D), Telerik.Reporting.Drawing.Unit.Cm(0.55D));
             this.ReportHeadingText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(13D);
             this.ReportHeadingText.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -1463,7 +1463,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.SecondaryValueText.Anchoring = Telerik.Reporting.AnchoringStyles.Left;
             this.SecondaryValueText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0.053D), Telerik.Reporting.Drawing.Unit.Cm(1.3D));
-            this.SecondaryValueText.Name = EmbeddedResources.ms(4684);
+            this.SecondaryValueText.Name = EmbeddedResources.GetString(4684);
             this.SecondaryValueText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4.1D), Telerik.Reporting.Drawing.Unit.Cm(0.55D));
             this.SecondaryValueText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(13D);
             this.SecondaryValueText.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -1492,10 +1492,10 @@ namespace DraveFen.PDFGenerator
             this.alertTemperatureLowCountText,
             this.alertTemperatureLowDurationText});
             this.SecondaryTable.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0.053D), Telerik.Reporting.Drawing.Unit.Cm(1.85D));
-            this.SecondaryTable.Name = EmbeddedResources.ms(1593);
-            this.SecondaryTable.NoDataMessage = EmbeddedResources.ms(4713);
+            this.SecondaryTable.Name = EmbeddedResources.GetString(1593);
+            this.SecondaryTable.NoDataMessage = EmbeddedResources.GetString(4713);
             tableGroup8.Groupings.Add(new Telerik.Reporting.Grouping(null));
-            tableGroup8.Name = EmbeddedResources.ms(4356);
+            tableGroup8.Name = EmbeddedResources.GetString(4356);
             this.SecondaryTable.RowGroups.Add(tableGroup8);
             this.SecondaryTable.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(9.911D), Telerik.Reporting.Drawing.Unit.Cm(0.52D));
             this.SecondaryTable.Style.BorderStyle.Default = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1506,24 +1506,24 @@ namespace DraveFen.PDFGenerator
             // 
             // SecondaryCellA
             // 
-            this.SecondaryCellA.Name = EmbeddedResources.ms(1139);
+            this.SecondaryCellA.Name = EmbeddedResources.GetString(1139);
             this.SecondaryCellA.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4.223D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.SecondaryCellA.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             this.SecondaryCellA.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.SecondaryCellA.Value = EmbeddedResources.ms(4734);
+            this.SecondaryCellA.Value = EmbeddedResources.GetString(4734);
             // 
             // SecondaryCellB
             // 
-            this.SecondaryCellB.Name = EmbeddedResources.ms(4779);
+            this.SecondaryCellB.Name = EmbeddedResources.GetString(4779);
             this.SecondaryCellB.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5.688D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.SecondaryCellB.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.SecondaryCellB.Value = EmbeddedResources.ms(4812);
+            this.SecondaryCellB.Value = EmbeddedResources.GetString(4812);
             // 
             // SecondaryValueTextB
             // 
             this.SecondaryValueTextB.Anchoring = Telerik.Reporting.AnchoringStyles.Left;
             this.SecondaryValueTextB.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(9.985D), Telerik.Reporting.Drawing.Unit.Cm(1.3D));
-            this.SecondaryValueTextB.Name = EmbeddedResources.ms(4855);
+            this.SecondaryValueTextB.Name = EmbeddedResources.GetString(4855);
             this.SecondaryValueTextB.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4.1D), Telerik.Reporting.Drawing.Unit.Cm(0.55D));
             this.SecondaryValueTextB.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(13D);
             this.SecondaryValueTextB.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -1549,10 +1549,10 @@ namespace DraveFen.PDFGenerator
             this.alertTemperatureLowCount,
             this.alertTemperatureLowDuration});
             this.TertiaryTable.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(10.127D), Telerik.Reporting.Drawing.Unit.Cm(1.87D));
-            this.TertiaryTable.Name = EmbeddedResources.ms(1645);
-            this.TertiaryTable.NoDataMessage = EmbeddedResources.ms(4713);
+            this.TertiaryTable.Name = EmbeddedResources.GetString(1645);
+            this.TertiaryTable.NoDataMessage = EmbeddedResources.GetString(4713);
             tableGroup11.Groupings.Add(new Telerik.Reporting.Grouping(null));
-            tableGroup11.Name = EmbeddedResources.ms(4356);
+            tableGroup11.Name = EmbeddedResources.GetString(4356);
             this.TertiaryTable.RowGroups.Add(tableGroup11);
             this.TertiaryTable.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(9.726D), Telerik.Reporting.Drawing.Unit.Cm(0.52D));
             this.TertiaryTable.Style.BorderStyle.Default = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1563,24 +1563,24 @@ namespace DraveFen.PDFGenerator
             // 
             // TertiaryCellA
             // 
-            this.TertiaryCellA.Name = EmbeddedResources.ms(1174);
+            this.TertiaryCellA.Name = EmbeddedResources.GetString(1174);
             this.TertiaryCellA.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(3.985D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.TertiaryCellA.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             this.TertiaryCellA.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.TertiaryCellA.Value = EmbeddedResources.ms(4734);
+            this.TertiaryCellA.Value = EmbeddedResources.GetString(4734);
             // 
             // TertiaryCellB
             // 
-            this.TertiaryCellB.Name = EmbeddedResources.ms(4886);
+            this.TertiaryCellB.Name = EmbeddedResources.GetString(4886);
             this.TertiaryCellB.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5.741D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.TertiaryCellB.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.TertiaryCellB.Value = EmbeddedResources.ms(4812);
+            this.TertiaryCellB.Value = EmbeddedResources.GetString(4812);
             // 
             // ChartCaptionText
             // 
             this.ChartCaptionText.Anchoring = Telerik.Reporting.AnchoringStyles.Left;
             this.ChartCaptionText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0.053D), Telerik.Reporting.Drawing.Unit.Cm(2.39D));
-            this.ChartCaptionText.Name = EmbeddedResources.ms(4921);
+            this.ChartCaptionText.Name = EmbeddedResources.GetString(4921);
             this.ChartCaptionText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(15.45D), Telerik.Reporting.Drawing.Unit.Cm(0.48D));
             this.ChartCaptionText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(13D);
             this.ChartCaptionText.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -1590,7 +1590,7 @@ namespace DraveFen.PDFGenerator
             this.ReadingsGraph.Legend.Style.LineColor = System.Drawing.Color.LightGray;
             this.ReadingsGraph.Legend.Style.LineWidth = Telerik.Reporting.Drawing.Unit.Cm(0D);
             this.ReadingsGraph.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0.053D), Telerik.Reporting.Drawing.Unit.Cm(2.871D));
-            this.ReadingsGraph.Name = EmbeddedResources.ms(1873);
+            this.ReadingsGraph.Name = EmbeddedResources.GetString(1873);
             this.ReadingsGraph.PlotAreaStyle.LineColor = System.Drawing.Color.LightGray;
             this.ReadingsGraph.PlotAreaStyle.LineWidth = Telerik.Reporting.Drawing.Unit.Cm(0D);
             this.ReadingsGraph.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(19.8D), Telerik.Reporting.Drawing.Unit.Cm(12.109D));
@@ -1599,7 +1599,7 @@ namespace DraveFen.PDFGenerator
             // groupFooterSection6
             // 
             this.groupFooterSection6.Height = Telerik.Reporting.Drawing.Unit.Cm(0.132D);
-            this.groupFooterSection6.Name = EmbeddedResources.ms(4936);
+            this.groupFooterSection6.Name = EmbeddedResources.GetString(4936);
             // 
             // groupHeaderSection8
             // 
@@ -1613,13 +1613,13 @@ namespace DraveFen.PDFGenerator
             this.TimezoneNoteText,
             this.ReadingsTable,
             this.SummaryTable});
-            this.groupHeaderSection8.Name = EmbeddedResources.ms(4973);
+            this.groupHeaderSection8.Name = EmbeddedResources.GetString(4973);
             // 
             // DeviceInfoText
             // 
             this.DeviceInfoText.Anchoring = Telerik.Reporting.AnchoringStyles.Left;
             this.DeviceInfoText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0D), Telerik.Reporting.Drawing.Unit.Cm(0.3D));
-            this.DeviceInfoText.Name = EmbeddedResources.ms(5012);
+            this.DeviceInfoText.Name = EmbeddedResources.GetString(5012);
             this.DeviceInfoText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(15.4D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.DeviceInfoText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(13D);
             this.DeviceInfoText.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -1642,13 +1642,13 @@ namespace DraveFen.PDFGenerator
             tableGroup13.ReportItem = this.abnormalEventDuration11;
             tableGroup14.Name = "tableGroup2";
             tableGroup14.ReportItem = this.abnormalEventEnd111;
-            tableGroup15.Name = EmbeddedResources.ms(4345);
+            tableGroup15.Name = EmbeddedResources.GetString(4345);
             tableGroup15.ReportItem = this.textBox132;
             this.DeviceInfoTable.ColumnGroups.Add(tableGroup12);
             this.DeviceInfoTable.ColumnGroups.Add(tableGroup13);
             this.DeviceInfoTable.ColumnGroups.Add(tableGroup14);
             this.DeviceInfoTable.ColumnGroups.Add(tableGroup15);
-            formattingRule2.Filters.Add(new Telerik.Reporting.Filter(EmbeddedResources.ms(5043), Telerik.Reporting.FilterOperator.Equal, EmbeddedResources.ms(5076)));
+            formattingRule2.Filters.Add(new Telerik.Reporting.Filter(EmbeddedResources.GetString(5043), Telerik.Reporting.FilterOperator.Equal, EmbeddedResources.GetString(5076)));
             formattingRule2.Style.Visible = false;
             this.DeviceInfoTable.ConditionalFormatting.AddRange(new Telerik.Reporting.Drawing.FormattingRule[] {
             formattingRule2});
@@ -1662,9 +1662,9 @@ namespace DraveFen.PDFGenerator
             this.abnormalEventEnd111,
             this.textBox132});
             this.DeviceInfoTable.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0D), Telerik.Reporting.Drawing.Unit.Cm(0.8D));
-            this.DeviceInfoTable.Name = EmbeddedResources.ms(1769);
+            this.DeviceInfoTable.Name = EmbeddedResources.GetString(1769);
             tableGroup16.Groupings.Add(new Telerik.Reporting.Grouping(null));
-            tableGroup16.Name = EmbeddedResources.ms(4356);
+            tableGroup16.Name = EmbeddedResources.GetString(4356);
             this.DeviceInfoTable.RowGroups.Add(tableGroup16);
             this.DeviceInfoTable.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(19.8D), Telerik.Reporting.Drawing.Unit.Cm(0.47D));
             this.DeviceInfoTable.Style.BorderStyle.Default = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1676,40 +1676,40 @@ namespace DraveFen.PDFGenerator
             // 
             // DeviceInfoCellA
             // 
-            this.DeviceInfoCellA.Name = EmbeddedResources.ms(5081);
+            this.DeviceInfoCellA.Name = EmbeddedResources.GetString(5081);
             this.DeviceInfoCellA.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4.4D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.DeviceInfoCellA.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             this.DeviceInfoCellA.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.DeviceInfoCellA.Value = EmbeddedResources.ms(5112);
+            this.DeviceInfoCellA.Value = EmbeddedResources.GetString(5112);
             // 
             // DeviceInfoCellB
             // 
-            this.DeviceInfoCellB.Name = EmbeddedResources.ms(5149);
+            this.DeviceInfoCellB.Name = EmbeddedResources.GetString(5149);
             this.DeviceInfoCellB.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5.5D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
-            this.DeviceInfoCellB.Value = EmbeddedResources.ms(5180);
+            this.DeviceInfoCellB.Value = EmbeddedResources.GetString(5180);
             // 
             // DeviceInfoCellC
             // 
-            this.DeviceInfoCellC.Name = EmbeddedResources.ms(5217);
+            this.DeviceInfoCellC.Name = EmbeddedResources.GetString(5217);
             this.DeviceInfoCellC.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4.4D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.DeviceInfoCellC.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             this.DeviceInfoCellC.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.DeviceInfoCellC.Value = EmbeddedResources.ms(5248);
+            this.DeviceInfoCellC.Value = EmbeddedResources.GetString(5248);
             // 
             // DeviceInfoCellD
             // 
-            this.DeviceInfoCellD.Name = EmbeddedResources.ms(5285);
+            this.DeviceInfoCellD.Name = EmbeddedResources.GetString(5285);
             this.DeviceInfoCellD.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5.5D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.DeviceInfoCellD.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             this.DeviceInfoCellD.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.DeviceInfoCellD.StyleName = "";
-            this.DeviceInfoCellD.Value = EmbeddedResources.ms(5316);
+            this.DeviceInfoCellD.Value = EmbeddedResources.GetString(5316);
             // 
             // SectionText
             // 
             this.SectionText.Anchoring = Telerik.Reporting.AnchoringStyles.Left;
             this.SectionText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0D), Telerik.Reporting.Drawing.Unit.Cm(1.27D));
-            this.SectionText.Name = EmbeddedResources.ms(5353);
+            this.SectionText.Name = EmbeddedResources.GetString(5353);
             this.SectionText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(15.4D), Telerik.Reporting.Drawing.Unit.Cm(0.501D));
             this.SectionText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(13D);
             this.SectionText.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -1718,7 +1718,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.ReportNoteText.Anchoring = Telerik.Reporting.AnchoringStyles.Left;
             this.ReportNoteText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0D), Telerik.Reporting.Drawing.Unit.Cm(1.771D));
-            this.ReportNoteText.Name = EmbeddedResources.ms(5368);
+            this.ReportNoteText.Name = EmbeddedResources.GetString(5368);
             this.ReportNoteText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(15.4D), Telerik.Reporting.Drawing.Unit.Cm(0.6D));
             this.ReportNoteText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(13D);
             this.ReportNoteText.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -1727,7 +1727,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.TimezoneLabelText.Anchoring = Telerik.Reporting.AnchoringStyles.Left;
             this.TimezoneLabelText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0D), Telerik.Reporting.Drawing.Unit.Cm(2.9D));
-            this.TimezoneLabelText.Name = EmbeddedResources.ms(5393);
+            this.TimezoneLabelText.Name = EmbeddedResources.GetString(5393);
             this.TimezoneLabelText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(15.4D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.TimezoneLabelText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(13D);
             this.TimezoneLabelText.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -1736,7 +1736,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.TimezoneNoteText.Anchoring = Telerik.Reporting.AnchoringStyles.Left;
             this.TimezoneNoteText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0D), Telerik.Reporting.Drawing.Unit.Cm(3.4D));
-            this.TimezoneNoteText.Name = EmbeddedResources.ms(5408);
+            this.TimezoneNoteText.Name = EmbeddedResources.GetString(5408);
             this.TimezoneNoteText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(15.4D), Telerik.Reporting.Drawing.Unit.Cm(0.6D));
             this.TimezoneNoteText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(13D);
             this.TimezoneNoteText.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -1768,21 +1768,21 @@ namespace DraveFen.PDFGenerator
             tableGroup17.ReportItem = this.ReadingColumnTextA;
             tableGroup18.Name = "tableGroup1";
             tableGroup18.ReportItem = this.ReadingColumnTextB;
-            tableGroup19.Name = EmbeddedResources.ms(5439);
+            tableGroup19.Name = EmbeddedResources.GetString(5439);
             tableGroup19.ReportItem = this.statusHeaderText3;
-            tableGroup20.Name = EmbeddedResources.ms(5452);
+            tableGroup20.Name = EmbeddedResources.GetString(5452);
             tableGroup20.ReportItem = this.ReadingColumnTextC;
-            tableGroup21.Name = EmbeddedResources.ms(5465);
+            tableGroup21.Name = EmbeddedResources.GetString(5465);
             tableGroup21.ReportItem = this.statusValueText1;
-            tableGroup22.Name = EmbeddedResources.ms(5480);
+            tableGroup22.Name = EmbeddedResources.GetString(5480);
             tableGroup22.ReportItem = this.ReadingValueTextC;
-            tableGroup23.Name = EmbeddedResources.ms(5495);
+            tableGroup23.Name = EmbeddedResources.GetString(5495);
             tableGroup23.ReportItem = this.ReadingValueTextD;
-            tableGroup24.Name = EmbeddedResources.ms(5510);
+            tableGroup24.Name = EmbeddedResources.GetString(5510);
             tableGroup24.ReportItem = this.statusValueText4;
-            tableGroup25.Name = EmbeddedResources.ms(5525);
+            tableGroup25.Name = EmbeddedResources.GetString(5525);
             tableGroup25.ReportItem = this.ReadingValueTextF;
-            tableGroup26.Name = EmbeddedResources.ms(5540);
+            tableGroup26.Name = EmbeddedResources.GetString(5540);
             tableGroup26.ReportItem = this.statusValueText6;
             this.ReadingsTable.ColumnGroups.Add(tableGroup17);
             this.ReadingsTable.ColumnGroups.Add(tableGroup18);
@@ -1817,9 +1817,9 @@ namespace DraveFen.PDFGenerator
             this.ReadingValueTextF,
             this.statusValueText6});
             this.ReadingsTable.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0D), Telerik.Reporting.Drawing.Unit.Cm(4D));
-            this.ReadingsTable.Name = EmbeddedResources.ms(1813);
+            this.ReadingsTable.Name = EmbeddedResources.GetString(1813);
             tableGroup27.Groupings.Add(new Telerik.Reporting.Grouping(null));
-            tableGroup27.Name = EmbeddedResources.ms(4356);
+            tableGroup27.Name = EmbeddedResources.GetString(4356);
             this.ReadingsTable.RowGroups.Add(tableGroup27);
             this.ReadingsTable.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(19.8D), Telerik.Reporting.Drawing.Unit.Cm(1.25D));
             this.ReadingsTable.Style.BorderStyle.Default = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1834,98 +1834,98 @@ namespace DraveFen.PDFGenerator
             // 
             // ReadingHeaderCell
             // 
-            this.ReadingHeaderCell.Name = EmbeddedResources.ms(5555);
+            this.ReadingHeaderCell.Name = EmbeddedResources.GetString(5555);
             this.ReadingHeaderCell.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.4D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.ReadingHeaderCell.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.ReadingHeaderCell.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.ReadingHeaderCell.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.ReadingHeaderCell.Value = EmbeddedResources.ms(5588);
+            this.ReadingHeaderCell.Value = EmbeddedResources.GetString(5588);
             // 
             // ReadingUnitCell
             // 
             this.ReadingUnitCell.CanShrink = false;
             this.ReadingUnitCell.Multiline = false;
-            this.ReadingUnitCell.Name = EmbeddedResources.ms(5623);
+            this.ReadingUnitCell.Name = EmbeddedResources.GetString(5623);
             this.ReadingUnitCell.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(3D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.ReadingUnitCell.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.ReadingUnitCell.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.ReadingUnitCell.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.ReadingUnitCell.TextWrap = false;
-            this.ReadingUnitCell.Value = EmbeddedResources.ms(5652);
+            this.ReadingUnitCell.Value = EmbeddedResources.GetString(5652);
             // 
             // ReadingTimeCell
             // 
-            this.ReadingTimeCell.Format = EmbeddedResources.ms(5677);
+            this.ReadingTimeCell.Format = EmbeddedResources.GetString(5677);
             this.ReadingTimeCell.KeepTogether = true;
-            this.ReadingTimeCell.Name = EmbeddedResources.ms(5694);
+            this.ReadingTimeCell.Name = EmbeddedResources.GetString(5694);
             this.ReadingTimeCell.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.6D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.ReadingTimeCell.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.ReadingTimeCell.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.ReadingTimeCell.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.ReadingTimeCell.StyleName = "";
-            this.ReadingTimeCell.Value = EmbeddedResources.ms(5721);
+            this.ReadingTimeCell.Value = EmbeddedResources.GetString(5721);
             // 
             // ReadingFlagImageA
             // 
             this.ReadingFlagImageA.MimeType = "";
-            this.ReadingFlagImageA.Name = EmbeddedResources.ms(5758);
+            this.ReadingFlagImageA.Name = EmbeddedResources.GetString(5758);
             this.ReadingFlagImageA.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.ReadingFlagImageA.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.ScaleProportional;
             this.ReadingFlagImageA.StyleName = "";
-            this.ReadingFlagImageA.Value = EmbeddedResources.ms(5799);
+            this.ReadingFlagImageA.Value = EmbeddedResources.GetString(5799);
             // 
             // ReadingFlagImageB
             // 
             this.ReadingFlagImageB.MimeType = "";
-            this.ReadingFlagImageB.Name = EmbeddedResources.ms(5836);
+            this.ReadingFlagImageB.Name = EmbeddedResources.GetString(5836);
             this.ReadingFlagImageB.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.3D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.ReadingFlagImageB.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.ScaleProportional;
             this.ReadingFlagImageB.StyleName = "";
-            this.ReadingFlagImageB.Value = EmbeddedResources.ms(5867);
+            this.ReadingFlagImageB.Value = EmbeddedResources.GetString(5867);
             // 
             // ReadingFlagImageC
             // 
             this.ReadingFlagImageC.MimeType = "";
-            this.ReadingFlagImageC.Name = EmbeddedResources.ms(5900);
+            this.ReadingFlagImageC.Name = EmbeddedResources.GetString(5900);
             this.ReadingFlagImageC.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.3D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.ReadingFlagImageC.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.ScaleProportional;
             this.ReadingFlagImageC.StyleName = "";
-            this.ReadingFlagImageC.Value = EmbeddedResources.ms(5931);
+            this.ReadingFlagImageC.Value = EmbeddedResources.GetString(5931);
             // 
             // ReadingValueTextA
             // 
-            this.ReadingValueTextA.Format = EmbeddedResources.ms(5677);
-            this.ReadingValueTextA.Name = EmbeddedResources.ms(5964);
+            this.ReadingValueTextA.Format = EmbeddedResources.GetString(5677);
+            this.ReadingValueTextA.Name = EmbeddedResources.GetString(5964);
             this.ReadingValueTextA.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.6D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.ReadingValueTextA.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.ReadingValueTextA.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.ReadingValueTextA.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.ReadingValueTextA.StyleName = "";
-            this.ReadingValueTextA.Value = EmbeddedResources.ms(5991);
+            this.ReadingValueTextA.Value = EmbeddedResources.GetString(5991);
             // 
             // ReadingValueTextB
             // 
-            this.ReadingValueTextB.Name = EmbeddedResources.ms(6028);
+            this.ReadingValueTextB.Name = EmbeddedResources.GetString(6028);
             this.ReadingValueTextB.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4.2D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.ReadingValueTextB.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.ReadingValueTextB.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.ReadingValueTextB.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.ReadingValueTextB.StyleName = "";
-            this.ReadingValueTextB.Value = EmbeddedResources.ms(6073);
+            this.ReadingValueTextB.Value = EmbeddedResources.GetString(6073);
             // 
             // ReadingValueTextE
             // 
-            this.ReadingValueTextE.Name = EmbeddedResources.ms(6108);
+            this.ReadingValueTextE.Name = EmbeddedResources.GetString(6108);
             this.ReadingValueTextE.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4.2D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.ReadingValueTextE.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.ReadingValueTextE.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.ReadingValueTextE.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.ReadingValueTextE.StyleName = "";
-            this.ReadingValueTextE.Value = EmbeddedResources.ms(6153);
+            this.ReadingValueTextE.Value = EmbeddedResources.GetString(6153);
             // 
             // readingSpacerCell
             // 
-            this.readingSpacerCell.Name = EmbeddedResources.ms(6188);
+            this.readingSpacerCell.Name = EmbeddedResources.GetString(6188);
             this.readingSpacerCell.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.2D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.readingSpacerCell.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.readingSpacerCell.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
@@ -1946,7 +1946,7 @@ namespace DraveFen.PDFGenerator
             this.SummaryTable.Body.SetCellContent(0, 1, this.summarySpacerCell);
             tableGroup28.Name = "tableGroup";
             tableGroup28.ReportItem = this.alertEffectiveText;
-            tableGroup29.Name = EmbeddedResources.ms(6221);
+            tableGroup29.Name = EmbeddedResources.GetString(6221);
             tableGroup29.ReportItem = this.alertIncrementText;
             tableGroup30.Name = "tableGroup1";
             tableGroup30.ReportItem = this.alertSettingText;
@@ -1966,9 +1966,9 @@ namespace DraveFen.PDFGenerator
             this.alertSettingText,
             this.alertDetectText});
             this.SummaryTable.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0D), Telerik.Reporting.Drawing.Unit.Cm(2.371D));
-            this.SummaryTable.Name = EmbeddedResources.ms(1701);
+            this.SummaryTable.Name = EmbeddedResources.GetString(1701);
             tableGroup32.Groupings.Add(new Telerik.Reporting.Grouping(null));
-            tableGroup32.Name = EmbeddedResources.ms(4356);
+            tableGroup32.Name = EmbeddedResources.GetString(4356);
             this.SummaryTable.RowGroups.Add(tableGroup32);
             this.SummaryTable.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(19.8D), Telerik.Reporting.Drawing.Unit.Cm(0.52D));
             this.SummaryTable.Style.BorderStyle.Default = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -1979,34 +1979,34 @@ namespace DraveFen.PDFGenerator
             // 
             // SummaryLabelCell
             // 
-            this.SummaryLabelCell.Name = EmbeddedResources.ms(6236);
+            this.SummaryLabelCell.Name = EmbeddedResources.GetString(6236);
             this.SummaryLabelCell.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(6.9D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.SummaryLabelCell.Style.Font.Bold = true;
             this.SummaryLabelCell.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(9D);
             this.SummaryLabelCell.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             this.SummaryLabelCell.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.SummaryLabelCell.Value = EmbeddedResources.ms(6263);
+            this.SummaryLabelCell.Value = EmbeddedResources.GetString(6263);
             // 
             // SummaryValueCellA
             // 
-            this.SummaryValueCellA.Name = EmbeddedResources.ms(6304);
+            this.SummaryValueCellA.Name = EmbeddedResources.GetString(6304);
             this.SummaryValueCellA.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(6.3D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.SummaryValueCellA.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(9D);
             this.SummaryValueCellA.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.SummaryValueCellA.Value = EmbeddedResources.ms(6331);
+            this.SummaryValueCellA.Value = EmbeddedResources.GetString(6331);
             // 
             // SummaryValueCellB
             // 
-            this.SummaryValueCellB.Name = EmbeddedResources.ms(6372);
+            this.SummaryValueCellB.Name = EmbeddedResources.GetString(6372);
             this.SummaryValueCellB.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(6.3D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.SummaryValueCellB.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(9D);
             this.SummaryValueCellB.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             this.SummaryValueCellB.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.SummaryValueCellB.Value = EmbeddedResources.ms(6399);
+            this.SummaryValueCellB.Value = EmbeddedResources.GetString(6399);
             // 
             // summarySpacerCell
             // 
-            this.summarySpacerCell.Name = EmbeddedResources.ms(6440);
+            this.summarySpacerCell.Name = EmbeddedResources.GetString(6440);
             this.summarySpacerCell.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.3D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.summarySpacerCell.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             this.summarySpacerCell.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -2016,7 +2016,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.txtTempUnits.Anchoring = ((Telerik.Reporting.AnchoringStyles)((Telerik.Reporting.AnchoringStyles.Top | Telerik.Reporting.AnchoringStyles.Left)));
             this.txtTempUnits.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0D), Telerik.Reporting.Drawing.Unit.Cm(1.601D));
-            this.txtTempUnits.Name = EmbeddedResources.ms(6467);
+            this.txtTempUnits.Name = EmbeddedResources.GetString(6467);
             this.txtTempUnits.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5D), Telerik.Reporting.Drawing.Unit.Cm(0.55D));
             this.txtTempUnits.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(13D);
             this.txtTempUnits.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -2025,7 +2025,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.DownloadInfoText.Anchoring = ((Telerik.Reporting.AnchoringStyles)((Telerik.Reporting.AnchoringStyles.Top | Telerik.Reporting.AnchoringStyles.Left)));
             this.DownloadInfoText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(5D), Telerik.Reporting.Drawing.Unit.Cm(0D));
-            this.DownloadInfoText.Name = EmbeddedResources.ms(6500);
+            this.DownloadInfoText.Name = EmbeddedResources.GetString(6500);
             this.DownloadInfoText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(14.8D), Telerik.Reporting.Drawing.Unit.Cm(0.9D));
             this.DownloadInfoText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(9D);
             this.DownloadInfoText.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
@@ -2035,7 +2035,7 @@ namespace DraveFen.PDFGenerator
             this.TimezoneText.Anchoring = ((Telerik.Reporting.AnchoringStyles)((Telerik.Reporting.AnchoringStyles.Top | Telerik.Reporting.AnchoringStyles.Left)));
             this.TimezoneText.KeepTogether = true;
             this.TimezoneText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(5.053D), Telerik.Reporting.Drawing.Unit.Cm(0.9D));
-            this.TimezoneText.Name = EmbeddedResources.ms(6535);
+            this.TimezoneText.Name = EmbeddedResources.GetString(6535);
             this.TimezoneText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(14.8D), Telerik.Reporting.Drawing.Unit.Cm(0.7D));
             this.TimezoneText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(9D);
             this.TimezoneText.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
@@ -2045,7 +2045,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.pictureBox3.Anchoring = ((Telerik.Reporting.AnchoringStyles)((Telerik.Reporting.AnchoringStyles.Top | Telerik.Reporting.AnchoringStyles.Left)));
             this.pictureBox3.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0D), Telerik.Reporting.Drawing.Unit.Cm(0D));
-            this.pictureBox3.Name = EmbeddedResources.ms(6568);
+            this.pictureBox3.Name = EmbeddedResources.GetString(6568);
             this.pictureBox3.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(5D), Telerik.Reporting.Drawing.Unit.Cm(1.6D));
             this.pictureBox3.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.ScaleProportional;
             // 
@@ -2053,7 +2053,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.txtTempUnits2.Anchoring = ((Telerik.Reporting.AnchoringStyles)((Telerik.Reporting.AnchoringStyles.Top | Telerik.Reporting.AnchoringStyles.Left)));
             this.txtTempUnits2.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(5.092D), Telerik.Reporting.Drawing.Unit.Cm(1.601D));
-            this.txtTempUnits2.Name = EmbeddedResources.ms(6589);
+            this.txtTempUnits2.Name = EmbeddedResources.GetString(6589);
             this.txtTempUnits2.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(9.7D), Telerik.Reporting.Drawing.Unit.Cm(0.55D));
             this.txtTempUnits2.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(13D);
             this.txtTempUnits2.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -2062,7 +2062,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.RecorderInfoText.Anchoring = ((Telerik.Reporting.AnchoringStyles)((Telerik.Reporting.AnchoringStyles.Top | Telerik.Reporting.AnchoringStyles.Left)));
             this.RecorderInfoText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(5D), Telerik.Reporting.Drawing.Unit.Cm(2.151D));
-            this.RecorderInfoText.Name = EmbeddedResources.ms(6624);
+            this.RecorderInfoText.Name = EmbeddedResources.GetString(6624);
             this.RecorderInfoText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(14.853D), Telerik.Reporting.Drawing.Unit.Cm(0.6D));
             this.RecorderInfoText.Style.BorderStyle.Default = Telerik.Reporting.Drawing.BorderType.Dashed;
             this.RecorderInfoText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(10D);
@@ -2076,7 +2076,7 @@ namespace DraveFen.PDFGenerator
             // 
             this.SubtitleFooterText.Anchoring = Telerik.Reporting.AnchoringStyles.Left;
             this.SubtitleFooterText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0.109D), Telerik.Reporting.Drawing.Unit.Cm(2.851D));
-            this.SubtitleFooterText.Name = EmbeddedResources.ms(6657);
+            this.SubtitleFooterText.Name = EmbeddedResources.GetString(6657);
             this.SubtitleFooterText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(15.453D), Telerik.Reporting.Drawing.Unit.Cm(0.198D));
             this.SubtitleFooterText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(13D);
             this.SubtitleFooterText.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -2087,14 +2087,14 @@ namespace DraveFen.PDFGenerator
             this.notifyList.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(3.6D)));
             this.notifyList.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(0.5D)));
             this.notifyList.Body.SetCellContent(0, 0, this.notifyMessage);
-            tableGroup33.Name = EmbeddedResources.ms(6672);
+            tableGroup33.Name = EmbeddedResources.GetString(6672);
             this.notifyList.ColumnGroups.Add(tableGroup33);
             this.notifyList.Items.AddRange(new Telerik.Reporting.ReportItemBase[] {
             this.notifyMessage});
             this.notifyList.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0D), Telerik.Reporting.Drawing.Unit.Cm(2.151D));
-            this.notifyList.Name = EmbeddedResources.ms(1481);
+            this.notifyList.Name = EmbeddedResources.GetString(1481);
             tableGroup34.Groupings.Add(new Telerik.Reporting.Grouping(null));
-            tableGroup34.Name = EmbeddedResources.ms(6695);
+            tableGroup34.Name = EmbeddedResources.GetString(6695);
             this.notifyList.RowGroups.Add(tableGroup34);
             this.notifyList.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(4D), Telerik.Reporting.Drawing.Unit.Cm(0.7D));
             this.notifyList.Style.BorderStyle.Default = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -2109,40 +2109,40 @@ namespace DraveFen.PDFGenerator
             this.notifyValueText,
             this.notifyPictureBox,
             this.notifyLabelText});
-            this.notifyMessage.Name = EmbeddedResources.ms(6718);
+            this.notifyMessage.Name = EmbeddedResources.GetString(6718);
             this.notifyMessage.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(3.6D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             // 
             // notifyValueText
             // 
             this.notifyValueText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(2.601D), Telerik.Reporting.Drawing.Unit.Cm(0D));
             this.notifyValueText.Multiline = false;
-            this.notifyValueText.Name = EmbeddedResources.ms(6731);
+            this.notifyValueText.Name = EmbeddedResources.GetString(6731);
             this.notifyValueText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.notifyValueText.Style.Padding.Left = Telerik.Reporting.Drawing.Unit.Cm(0.2D);
             this.notifyValueText.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             this.notifyValueText.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.notifyValueText.TextWrap = true;
-            this.notifyValueText.Value = EmbeddedResources.ms(6754);
+            this.notifyValueText.Value = EmbeddedResources.GetString(6754);
             // 
             // notifyPictureBox
             // 
             this.notifyPictureBox.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(2D), Telerik.Reporting.Drawing.Unit.Cm(0D));
             this.notifyPictureBox.MimeType = "";
-            this.notifyPictureBox.Name = EmbeddedResources.ms(6793);
+            this.notifyPictureBox.Name = EmbeddedResources.GetString(6793);
             this.notifyPictureBox.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.6D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.notifyPictureBox.Sizing = Telerik.Reporting.Drawing.ImageSizeMode.ScaleProportional;
-            this.notifyPictureBox.Value = EmbeddedResources.ms(6814);
+            this.notifyPictureBox.Value = EmbeddedResources.GetString(6814);
             // 
             // notifyLabelText
             // 
             this.notifyLabelText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0D), Telerik.Reporting.Drawing.Unit.Cm(0D));
             this.notifyLabelText.Multiline = false;
-            this.notifyLabelText.Name = EmbeddedResources.ms(6851);
+            this.notifyLabelText.Name = EmbeddedResources.GetString(6851);
             this.notifyLabelText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.notifyLabelText.Style.Padding.Right = Telerik.Reporting.Drawing.Unit.Cm(0.2D);
             this.notifyLabelText.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.notifyLabelText.TextWrap = true;
-            this.notifyLabelText.Value = EmbeddedResources.ms(6870);
+            this.notifyLabelText.Value = EmbeddedResources.GetString(6870);
             // 
             // AlertTable
             // 
@@ -2159,17 +2159,17 @@ namespace DraveFen.PDFGenerator
             this.AlertTable.Body.SetCellContent(0, 3, this.alertCell4);
             this.AlertTable.Body.SetCellContent(0, 4, this.alertCell5);
             this.AlertTable.Body.SetCellContent(0, 5, this.alertCell6);
-            tableGroup35.Name = EmbeddedResources.ms(6905);
+            tableGroup35.Name = EmbeddedResources.GetString(6905);
             tableGroup35.ReportItem = this.txtMKTValue1;
-            tableGroup36.Name = EmbeddedResources.ms(6928);
+            tableGroup36.Name = EmbeddedResources.GetString(6928);
             tableGroup36.ReportItem = this.txtMKTValue2;
-            tableGroup37.Name = EmbeddedResources.ms(6951);
+            tableGroup37.Name = EmbeddedResources.GetString(6951);
             tableGroup37.ReportItem = this.txtMKTValue3;
-            tableGroup38.Name = EmbeddedResources.ms(6974);
+            tableGroup38.Name = EmbeddedResources.GetString(6974);
             tableGroup38.ReportItem = this.txtMKTValue4;
-            tableGroup39.Name = EmbeddedResources.ms(6987);
+            tableGroup39.Name = EmbeddedResources.GetString(6987);
             tableGroup39.ReportItem = this.txtMKTValue5;
-            tableGroup40.Name = EmbeddedResources.ms(7000);
+            tableGroup40.Name = EmbeddedResources.GetString(7000);
             tableGroup40.ReportItem = this.txtMKTValue6;
             this.AlertTable.ColumnGroups.Add(tableGroup35);
             this.AlertTable.ColumnGroups.Add(tableGroup36);
@@ -2192,9 +2192,9 @@ namespace DraveFen.PDFGenerator
             this.txtMKTValue5,
             this.txtMKTValue6});
             this.AlertTable.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0.056D), Telerik.Reporting.Drawing.Unit.Cm(0D));
-            this.AlertTable.Name = EmbeddedResources.ms(1935);
+            this.AlertTable.Name = EmbeddedResources.GetString(1935);
             tableGroup41.Groupings.Add(new Telerik.Reporting.Grouping(null));
-            tableGroup41.Name = EmbeddedResources.ms(7013);
+            tableGroup41.Name = EmbeddedResources.GetString(7013);
             this.AlertTable.RowGroups.Add(tableGroup41);
             this.AlertTable.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(8.622D), Telerik.Reporting.Drawing.Unit.Cm(1.059D));
             this.AlertTable.Style.BorderStyle.Default = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -2206,47 +2206,47 @@ namespace DraveFen.PDFGenerator
             // 
             // alertCell1
             // 
-            this.alertCell1.Name = EmbeddedResources.ms(7048);
+            this.alertCell1.Name = EmbeddedResources.GetString(7048);
             this.alertCell1.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.alertCell1.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.alertCell1.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.alertCell1.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.alertCell1.Value = EmbeddedResources.ms(7075);
+            this.alertCell1.Value = EmbeddedResources.GetString(7075);
             // 
             // alertCell2
             // 
-            this.alertCell2.Name = EmbeddedResources.ms(7110);
+            this.alertCell2.Name = EmbeddedResources.GetString(7110);
             this.alertCell2.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.4D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.alertCell2.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.alertCell2.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.alertCell2.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.alertCell2.TextWrap = false;
-            this.alertCell2.Value = EmbeddedResources.ms(7135);
+            this.alertCell2.Value = EmbeddedResources.GetString(7135);
             // 
             // alertCell3
             // 
-            this.alertCell3.Name = EmbeddedResources.ms(7168);
+            this.alertCell3.Name = EmbeddedResources.GetString(7168);
             this.alertCell3.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.014D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.alertCell3.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.alertCell3.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.alertCell3.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.alertCell3.StyleName = "";
             this.alertCell3.TextWrap = false;
-            this.alertCell3.Value = EmbeddedResources.ms(7193);
+            this.alertCell3.Value = EmbeddedResources.GetString(7193);
             // 
             // alertCell4
             // 
-            this.alertCell4.Name = EmbeddedResources.ms(7226);
+            this.alertCell4.Name = EmbeddedResources.GetString(7226);
             this.alertCell4.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.366D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.alertCell4.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.alertCell4.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             this.alertCell4.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.alertCell4.StyleName = "";
-            this.alertCell4.Value = EmbeddedResources.ms(7251);
+            this.alertCell4.Value = EmbeddedResources.GetString(7251);
             // 
             // alertCell5
             // 
-            this.alertCell5.Name = EmbeddedResources.ms(7284);
+            this.alertCell5.Name = EmbeddedResources.GetString(7284);
             this.alertCell5.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.265D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.alertCell5.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.alertCell5.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
@@ -2254,12 +2254,12 @@ namespace DraveFen.PDFGenerator
             // 
             // alertCell6
             // 
-            this.alertCell6.Name = EmbeddedResources.ms(7299);
+            this.alertCell6.Name = EmbeddedResources.GetString(7299);
             this.alertCell6.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.577D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.alertCell6.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.alertCell6.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.alertCell6.StyleName = "";
-            this.alertCell6.Value = EmbeddedResources.ms(7328);
+            this.alertCell6.Value = EmbeddedResources.GetString(7328);
             // 
             // AlarmTable
             // 
@@ -2276,17 +2276,17 @@ namespace DraveFen.PDFGenerator
             this.AlarmTable.Body.SetCellContent(0, 3, this.alarmCell4);
             this.AlarmTable.Body.SetCellContent(0, 4, this.alarmCell5);
             this.AlarmTable.Body.SetCellContent(0, 5, this.alarmCell6);
-            tableGroup42.Name = EmbeddedResources.ms(6905);
+            tableGroup42.Name = EmbeddedResources.GetString(6905);
             tableGroup42.ReportItem = this.txtBatteryMonitor1;
-            tableGroup43.Name = EmbeddedResources.ms(6928);
+            tableGroup43.Name = EmbeddedResources.GetString(6928);
             tableGroup43.ReportItem = this.txtBatteryMonitor2;
-            tableGroup44.Name = EmbeddedResources.ms(6951);
+            tableGroup44.Name = EmbeddedResources.GetString(6951);
             tableGroup44.ReportItem = this.txtBatteryMonitor3;
-            tableGroup45.Name = EmbeddedResources.ms(6974);
+            tableGroup45.Name = EmbeddedResources.GetString(6974);
             tableGroup45.ReportItem = this.txtBatteryMonitor4;
-            tableGroup46.Name = EmbeddedResources.ms(6987);
+            tableGroup46.Name = EmbeddedResources.GetString(6987);
             tableGroup46.ReportItem = this.txtBatteryMonitor5;
-            tableGroup47.Name = EmbeddedResources.ms(7000);
+            tableGroup47.Name = EmbeddedResources.GetString(7000);
             tableGroup47.ReportItem = this.txtBatteryMonitor6;
             this.AlarmTable.ColumnGroups.Add(tableGroup42);
             this.AlarmTable.ColumnGroups.Add(tableGroup43);
@@ -2309,9 +2309,9 @@ namespace DraveFen.PDFGenerator
             this.txtBatteryMonitor5,
             this.txtBatteryMonitor6});
             this.AlarmTable.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(9.755D), Telerik.Reporting.Drawing.Unit.Cm(0D));
-            this.AlarmTable.Name = EmbeddedResources.ms(1987);
+            this.AlarmTable.Name = EmbeddedResources.GetString(1987);
             tableGroup48.Groupings.Add(new Telerik.Reporting.Grouping(null));
-            tableGroup48.Name = EmbeddedResources.ms(7013);
+            tableGroup48.Name = EmbeddedResources.GetString(7013);
             this.AlarmTable.RowGroups.Add(tableGroup48);
             this.AlarmTable.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(8.596D), Telerik.Reporting.Drawing.Unit.Cm(1.059D));
             this.AlarmTable.Style.BorderStyle.Default = Telerik.Reporting.Drawing.BorderType.Dashed;
@@ -2319,56 +2319,56 @@ namespace DraveFen.PDFGenerator
             // 
             // alarmCell1
             // 
-            this.alarmCell1.Name = EmbeddedResources.ms(7365);
+            this.alarmCell1.Name = EmbeddedResources.GetString(7365);
             this.alarmCell1.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.alarmCell1.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.alarmCell1.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.alarmCell1.Value = EmbeddedResources.ms(7075);
+            this.alarmCell1.Value = EmbeddedResources.GetString(7075);
             // 
             // alarmCell2
             // 
-            this.alarmCell2.Name = EmbeddedResources.ms(7394);
+            this.alarmCell2.Name = EmbeddedResources.GetString(7394);
             this.alarmCell2.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.439D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.alarmCell2.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.alarmCell2.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.alarmCell2.Value = EmbeddedResources.ms(7135);
+            this.alarmCell2.Value = EmbeddedResources.GetString(7135);
             // 
             // alarmCell3
             // 
-            this.alarmCell3.Name = EmbeddedResources.ms(7421);
+            this.alarmCell3.Name = EmbeddedResources.GetString(7421);
             this.alarmCell3.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(2.014D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.alarmCell3.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.alarmCell3.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.alarmCell3.Value = EmbeddedResources.ms(7193);
+            this.alarmCell3.Value = EmbeddedResources.GetString(7193);
             // 
             // alarmCell4
             // 
-            this.alarmCell4.Name = EmbeddedResources.ms(7448);
+            this.alarmCell4.Name = EmbeddedResources.GetString(7448);
             this.alarmCell4.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.366D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.alarmCell4.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             this.alarmCell4.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.alarmCell4.StyleName = "";
-            this.alarmCell4.Value = EmbeddedResources.ms(7251);
+            this.alarmCell4.Value = EmbeddedResources.GetString(7251);
             // 
             // alarmCell5
             // 
-            this.alarmCell5.Name = EmbeddedResources.ms(7475);
+            this.alarmCell5.Name = EmbeddedResources.GetString(7475);
             this.alarmCell5.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.2D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.alarmCell5.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.alarmCell5.StyleName = "";
             // 
             // alarmCell6
             // 
-            this.alarmCell6.Name = EmbeddedResources.ms(7490);
+            this.alarmCell6.Name = EmbeddedResources.GetString(7490);
             this.alarmCell6.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(1.577D), Telerik.Reporting.Drawing.Unit.Cm(0.45D));
             this.alarmCell6.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.alarmCell6.StyleName = "";
-            this.alarmCell6.Value = EmbeddedResources.ms(7328);
+            this.alarmCell6.Value = EmbeddedResources.GetString(7328);
             // 
             // WarningText
             // 
             this.WarningText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0.056D), Telerik.Reporting.Drawing.Unit.Cm(1.059D));
-            this.WarningText.Name = EmbeddedResources.ms(7521);
+            this.WarningText.Name = EmbeddedResources.GetString(7521);
             this.WarningText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(19.797D), Telerik.Reporting.Drawing.Unit.Cm(0.573D));
             this.WarningText.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             this.WarningText.Value = "1111222";
@@ -2379,25 +2379,25 @@ namespace DraveFen.PDFGenerator
             this.pageFooterSection1.Items.AddRange(new Telerik.Reporting.ReportItemBase[] {
             this.FooterLeftText,
             this.FooterCenterText});
-            this.pageFooterSection1.Name = EmbeddedResources.ms(7554);
+            this.pageFooterSection1.Name = EmbeddedResources.GetString(7554);
             // 
             // FooterLeftText
             // 
             this.FooterLeftText.Anchoring = ((Telerik.Reporting.AnchoringStyles)((Telerik.Reporting.AnchoringStyles.Bottom | Telerik.Reporting.AnchoringStyles.Left)));
             this.FooterLeftText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(0.053D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
-            this.FooterLeftText.Name = EmbeddedResources.ms(7575);
+            this.FooterLeftText.Name = EmbeddedResources.GetString(7575);
             this.FooterLeftText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(6.95D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.FooterLeftText.Style.Color = System.Drawing.Color.DimGray;
-            this.FooterLeftText.StyleName = EmbeddedResources.ms(7612);
+            this.FooterLeftText.StyleName = EmbeddedResources.GetString(7612);
             // 
             // FooterCenterText
             // 
             this.FooterCenterText.Anchoring = ((Telerik.Reporting.AnchoringStyles)((Telerik.Reporting.AnchoringStyles.Bottom | Telerik.Reporting.AnchoringStyles.Right)));
             this.FooterCenterText.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(7.459D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
-            this.FooterCenterText.Name = EmbeddedResources.ms(7629);
+            this.FooterCenterText.Name = EmbeddedResources.GetString(7629);
             this.FooterCenterText.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(12.1D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.FooterCenterText.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
-            this.FooterCenterText.StyleName = EmbeddedResources.ms(7612);
+            this.FooterCenterText.StyleName = EmbeddedResources.GetString(7612);
             // 
             // ReportHeader
             // 
@@ -2411,12 +2411,12 @@ namespace DraveFen.PDFGenerator
             this.txtTempUnits2,
             this.RecorderInfoText,
             this.SubtitleFooterText});
-            this.ReportHeader.Name = EmbeddedResources.ms(7660);
+            this.ReportHeader.Name = EmbeddedResources.GetString(7660);
             // 
             // ReportFooter
             // 
             this.ReportFooter.Height = Telerik.Reporting.Drawing.Unit.Cm(0.132D);
-            this.ReportFooter.Name = EmbeddedResources.ms(7685);
+            this.ReportFooter.Name = EmbeddedResources.GetString(7685);
             this.ReportFooter.Style.Visible = false;
             // 
             // DetailArea
@@ -2426,7 +2426,7 @@ namespace DraveFen.PDFGenerator
             this.AlertTable,
             this.WarningText,
             this.AlarmTable});
-            this.DetailArea.Name = EmbeddedResources.ms(7714);
+            this.DetailArea.Name = EmbeddedResources.GetString(7714);
             this.DetailArea.PageBreak = Telerik.Reporting.PageBreak.Before;
             // 
             // FullReport
@@ -2435,11 +2435,11 @@ namespace DraveFen.PDFGenerator
             this.DataSource = null;
             group1.GroupFooter = this.ReadingGroupFooter;
             group1.GroupHeader = this.ReadingGroupHeader;
-            group1.Name = EmbeddedResources.ms(7727);
+            group1.Name = EmbeddedResources.GetString(7727);
             group2.GroupFooter = this.groupFooterSection5;
             group2.GroupHeader = this.groupHeaderSection7;
-            group2.Groupings.Add(new Telerik.Reporting.Grouping(EmbeddedResources.ms(7758)));
-            group2.Name = EmbeddedResources.ms(7785);
+            group2.Groupings.Add(new Telerik.Reporting.Grouping(EmbeddedResources.GetString(7758)));
+            group2.Name = EmbeddedResources.GetString(7785);
             group3.GroupFooter = this.groupFooterSection6;
             group3.GroupHeader = this.groupHeaderSection8;
             group3.Name = "tstyle";
@@ -2458,7 +2458,7 @@ namespace DraveFen.PDFGenerator
             this.ReportHeader,
             this.ReportFooter,
             this.DetailArea});
-            this.Name = EmbeddedResources.ms(7811);
+            this.Name = EmbeddedResources.GetString(7811);
             this.PageSettings.ColumnCount = 1;
             this.PageSettings.ColumnSpacing = Telerik.Reporting.Drawing.Unit.Cm(0D);
             this.PageSettings.Landscape = false;
@@ -2468,25 +2468,25 @@ namespace DraveFen.PDFGenerator
             styleRule1.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
             new Telerik.Reporting.Drawing.StyleSelector("Title")});
             styleRule1.Style.Color = System.Drawing.Color.FromArgb(28, 58, 112);
-            styleRule1.Style.Font.Name = EmbeddedResources.ms(7847);
+            styleRule1.Style.Font.Name = EmbeddedResources.GetString(7847);
             styleRule1.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(18D);
             styleRule2.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
-            new Telerik.Reporting.Drawing.StyleSelector(EmbeddedResources.ms(7860))});
+            new Telerik.Reporting.Drawing.StyleSelector(EmbeddedResources.GetString(7860))});
             styleRule2.Style.BackgroundColor = System.Drawing.Color.FromArgb(28, 58, 112);
             styleRule2.Style.Color = System.Drawing.Color.White;
-            styleRule2.Style.Font.Name = EmbeddedResources.ms(7847);
+            styleRule2.Style.Font.Name = EmbeddedResources.GetString(7847);
             styleRule2.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(10D);
             styleRule2.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             styleRule3.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
-            new Telerik.Reporting.Drawing.StyleSelector(EmbeddedResources.ms(7875))});
+            new Telerik.Reporting.Drawing.StyleSelector(EmbeddedResources.GetString(7875))});
             styleRule3.Style.Color = System.Drawing.Color.Black;
-            styleRule3.Style.Font.Name = EmbeddedResources.ms(7847);
+            styleRule3.Style.Font.Name = EmbeddedResources.GetString(7847);
             styleRule3.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(9D);
             styleRule3.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             styleRule4.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
-            new Telerik.Reporting.Drawing.StyleSelector(EmbeddedResources.ms(7612))});
+            new Telerik.Reporting.Drawing.StyleSelector(EmbeddedResources.GetString(7612))});
             styleRule4.Style.Color = System.Drawing.Color.Black;
-            styleRule4.Style.Font.Name = EmbeddedResources.ms(7847);
+            styleRule4.Style.Font.Name = EmbeddedResources.GetString(7847);
             styleRule4.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8D);
             styleRule4.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.StyleSheet.AddRange(new Telerik.Reporting.Drawing.StyleRule[] {
