@@ -322,7 +322,7 @@ namespace DraveFen.PDFGenerator
                     continue;
                 }
 
-                double reading = Convert.ToDouble(Math.Round(Product.Readings[rowCount].Reading[sensorIndex], 1));
+                double reading = Math.Round(Product.Readings[rowCount].Reading[sensorIndex], 1);
                 DataRow dataRow = ReadingsTable.NewRow();
 
                 dataRow[0] = rowCount.ToString();
